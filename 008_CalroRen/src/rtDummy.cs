@@ -1,0 +1,12 @@
+namespace CalroRen
+{
+/// <summary>
+/// Everything here is inherited from rtData.
+/// </summary>
+public class rtDummy: rtData
+{
+	public rtDummy(ushort baseOffset, ushort size): base(baseOffset, size)
+	{
+	}
+}
+}
