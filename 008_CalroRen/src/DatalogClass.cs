@@ -152,6 +152,10 @@ namespace CalroRen
 			{
 				return startTime.Ticks;
 			}
+			set
+			{
+				startTime = new TimeSpan(value);
+			}
 		}
 
 		public string Name
@@ -171,6 +175,8 @@ namespace CalroRen
 			set
 			{
 				logStarted = value;
+				// A recording starts now, so its samples' times count from here.
+				if (logStarted) startTime = new TimeSpan(DateTime.Now.Ticks);
 			}
 		}
 
@@ -179,6 +185,14 @@ namespace CalroRen
 			// Clear goes through the synchronized wrapper so it takes the same lock as other
 			// synchronized callers.
 			syncQ = Queue.Synchronized(this);
+		}
+
+		/// <summary>
+		/// Appends a sample; the log gives its samples back in the order they were added.
+		/// </summary>
+		public void Add(RTDRead rtdr)
+		{
+			syncQ.Enqueue(rtdr);
 		}
 
 		public void ResetLogger()

@@ -12,6 +12,24 @@ namespace CalroRen
         private byte[] d;
         private TimeSpan ts;
 
+        /// <summary>
+        /// A sample read now: the offset's 32-byte area is its area number, e.g. offset 96 is area 3.
+        /// </summary>
+        public RTDRead(ushort offset, byte[] data) : this(offset, data, DateTime.Now.Ticks)
+        {
+        }
+
+        /// <summary>
+        /// A sample taken at ticks (100 ns units, as written in a datalog file).
+        /// </summary>
+        public RTDRead(ushort offset, byte[] data, long ticks)
+        {
+            o = offset;
+            an = (ushort)(offset / 32);
+            d = data;
+            ts = new TimeSpan(ticks);
+        }
+
         public ushort Offset{                 get{                     return o;                 }        }
         /// <summary>
         /// Size is the length of the data buffer, so it throws if that buffer is null.

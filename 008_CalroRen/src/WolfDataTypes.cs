@@ -1266,7 +1266,7 @@ namespace CalroRen
 		{
 			Text = "Amps";
 			MinValue = 0;
-			MaxValue = 11.0;
+			MaxValue = 11;
 			SpecificNumberInfo.NumberDecimalDigits = 2;
 		}
 

@@ -200,6 +200,17 @@ namespace CalroRen
             }
         }
 
+        public frmTrims()
+        {
+            //
+            // Required for Windows Form Designer support
+            //
+            htSizeLocation = new Hashtable();
+            wgh = new WolfGenericHandlers();
+            frmGrid.OnAfterGridChange += new frmGrid.GridChanged(AfterGridChanged);
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Disposes the designer container before the base form releases its child controls.
         /// </summary>

@@ -186,6 +186,17 @@ namespace CalroRen
 		/// </summary>
 		private System.Drawing.Size startSize;
 
+		public frmTrimsSecondary()
+		{
+			//
+			// Required for Windows Form Designer support
+			//
+			htSizeLocation = new Hashtable();
+			wgh = new WolfGenericHandlers();
+			frmGrid.OnAfterGridChange += new frmGrid.GridChanged(AfterGridChanged);
+			InitializeComponent();
+		}
+
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
