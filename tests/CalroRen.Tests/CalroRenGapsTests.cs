@@ -1,0 +1,45 @@
+using System;
+using System.Windows.Forms;
+using CalroRen;
+using Xunit;
+
+namespace CalroRen.Tests
+{
+	public class CalroRenGapsTests
+	{
+		[Fact]
+		public void RamBlockAtOffset96IsArea3StampedNowOrAtItsLoggedTicks()
+		{
+			byte[] data = new byte[32];
+			long before = DateTime.Now.Ticks;
+			RTDRead live = new RTDRead(96, data);
+			long after = DateTime.Now.Ticks;
+			Assert.Equal(3, live.AreaNum);
+			Assert.InRange(live.startTICS, before, after);
+
+			RTDRead logged = new RTDRead(96, data, 15000000);
+			Assert.Equal(3, logged.AreaNum);
+			Assert.Equal(1500, logged.mSecs);
+			Assert.Equal(15000000, logged.startTICS);
+		}
+
+		[Fact]
+		public void FormsInTheBuildOpenWithoutResourceError()
+		{
+			// Form251 as frmControlView.AddItemsToTree fills and shows it.
+			Form251 f = new Form251();
+			f.List.Items.Add("Item A");
+			ShowAndClose(f);
+			Assert.Equal("Item A", f.List.Items[0]);
+			ShowAndClose(new frmTransferData());
+		}
+
+		internal static void ShowAndClose(Form f)
+		{
+			f.Show();
+			Application.DoEvents();
+			Assert.True(f.Visible);
+			f.Close();
+		}
+	}
+}
