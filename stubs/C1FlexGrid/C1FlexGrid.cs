@@ -97,7 +97,7 @@ namespace C1.Win.C1FlexGrid
 		public void EndInit()
 		{
 			m_bInit = false;
-			LayoutChanged();
+			LayoutChanged(false);
 		}
 
 		#endregion
@@ -195,6 +195,7 @@ namespace C1.Win.C1FlexGrid
 					iCols += m_dtSource.Columns.Count;
 				}
 				m_cols.Count = iCols;
+				LayoutChanged(true);
 			}
 		}
 
@@ -305,7 +306,7 @@ namespace C1.Win.C1FlexGrid
 			if (rw.m_drData != null)
 				rw.m_drData.Table.Rows.Remove(rw.m_drData);
 			m_rows.m_alRows.RemoveAt(index);
-			LayoutChanged();
+			LayoutChanged(false);
 		}
 
 		public void AutoSizeCols()
@@ -483,10 +484,12 @@ namespace C1.Win.C1FlexGrid
 
 		/// <summary>
 		/// Keeps cursor, selection and scroll position inside the rows and columns after their
-		/// number changed.
+		/// number changed; bResetScroll scrolls back to the first scrollable row and column.
 		/// </summary>
-		internal void LayoutChanged()
+		internal void LayoutChanged(bool bResetScroll)
 		{
+			if (bResetScroll)
+				m_iTopRow = m_iLeftCol = 0;
 			m_iRow = Clamp(m_iRow, m_rows.Fixed, m_rows.Count - 1);
 			m_iRowSel = Clamp(m_iRowSel, m_rows.Fixed, m_rows.Count - 1);
 			m_iCol = Clamp(m_iCol, m_cols.Fixed, m_cols.Count - 1);
@@ -579,7 +582,7 @@ namespace C1.Win.C1FlexGrid
 			if (ed == null)
 				return true;
 			int r = m_iEditRow, c = m_iEditCol;
-			object val = ed.Text;
+			object val = null;
 			if (!cancel)
 			{
 				ValidateEditEventArgs e = new ValidateEditEventArgs(r);
@@ -587,6 +590,7 @@ namespace C1.Win.C1FlexGrid
 					ValidateEdit(this, e);
 				if (m_ctlEditor != ed || e.Cancel)
 					return false;
+				val = ed.Text;
 				CellStyle cs = GetCellStyle(r, c);
 				if (cs != null && cs.DataType != null)
 				{

@@ -38,7 +38,7 @@ namespace C1.Win.C1FlexGrid
 					m_alCols.Add(new Column(m_fg, m_iDefaultWidth));
 				if (value < m_alCols.Count)
 					m_alCols.RemoveRange(value, m_alCols.Count - value);
-				m_fg.LayoutChanged();
+				m_fg.LayoutChanged(false);
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace C1.Win.C1FlexGrid
 						m_alCols.RemoveAt(0);
 				}
 				m_iFixed = value;
-				m_fg.LayoutChanged();
+				m_fg.LayoutChanged(true);
 			}
 		}
 	}

@@ -48,7 +48,7 @@ namespace C1.Win.C1FlexGrid
 					m_alRows.Add(new Row(m_fg, null));
 				if (value < m_alRows.Count)
 					m_alRows.RemoveRange(value, m_alRows.Count - value);
-				m_fg.LayoutChanged();
+				m_fg.LayoutChanged(false);
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace C1.Win.C1FlexGrid
 						m_alRows.RemoveAt(0);
 				}
 				m_iFixed = value;
-				m_fg.LayoutChanged();
+				m_fg.LayoutChanged(true);
 			}
 		}
 	}
