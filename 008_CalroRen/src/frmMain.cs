@@ -460,8 +460,8 @@ namespace CalroRen
 			controlView = new frmControlView();
 			controlView.Grid = grid;
 			AddToPanel(controlView, pnlTree, DockStyle.Fill);
-			AddToPanel(grid, pnlView, DockStyle.Bottom);
 			AddToPanel(graph, pnlView, DockStyle.Fill);
+			AddToPanel(grid, pnlView, DockStyle.Bottom);
 			graph.Hide();
 			frmGrid.OnAddToQueue += new frmGrid.addToQueue(OnAddToQueue);
 
