@@ -162,8 +162,8 @@ namespace GALDALOR.Instruments.AGauge
 			foreach(AngularScale scale in _scales)
 				if (scale.Visible)
 				{
-					scale.OnPaint(g);
-					scale.Annulars.OnPaint(g);
+					((IBaseObject)scale).OnPaint(g);
+					((IBaseObject)scale.Annulars).OnPaint(g);
 					// The transform a scale leaves behind is stored so its ticks, and the needles
 					// in OnPaintDynamic, draw in the same frame without recomputing it.
 					scale.Transform=g.Transform;
@@ -176,11 +176,11 @@ namespace GALDALOR.Instruments.AGauge
 				if (scale.Visible)
 				{
 					g.Transform=scale.Transform;
-					scale.Ticks.OnPaint(g);
+					((IBaseObject)scale.Ticks).OnPaint(g);
 				}			
 			g.Transform = origMatrix;			
 				
-			_captions.OnPaint(g);			
+			((IBaseObject)_captions).OnPaint(g);			
 			g.Transform = origMatrix;
 		}
 
@@ -198,7 +198,7 @@ namespace GALDALOR.Instruments.AGauge
 				{
 					g.Transform=scale.Transform;
 					
-					scale.Needles.OnPaint(g);
+					((IBaseObject)scale.Needles).OnPaint(g);
 				}				
 			g.Transform = origMatrix;
 		}
@@ -342,12 +342,12 @@ namespace GALDALOR.Instruments.AGauge
             foreach (AngularScale scale in _scales)
 			{
 
-				float angle=scale.GetAngleFromPoint(new PointF(_X,_Y));
+				float angle=((IScale)scale).GetAngleFromPoint(new PointF(_X,_Y));
                 foreach (Needle item in scale.Needles)
 				{					
 			        if (!item.MouseControl) continue;
 
-					double position = scale.GetPosition(item.Value);
+					double position = ((IScale)scale).GetPosition(item.Value);
 					double dist = Math.Abs(position-angle);
 					// This takes the shorter way round the dial. For example, a needle at 350 and
 					// the mouse at 10 gives 340, which becomes 20.
@@ -381,7 +381,7 @@ namespace GALDALOR.Instruments.AGauge
 			{
 				AngularScale scale;
 				scale=(AngularScale)_selectedNeedle._scale;
-				float angle = scale.GetAngleFromPoint(new PointF(_mouseX,_mouseY));
+				float angle = ((IScale)scale).GetAngleFromPoint(new PointF(_mouseX,_mouseY));
 
 				//fix the angle
 				float start = scale.StartAngle;
@@ -429,10 +429,10 @@ namespace GALDALOR.Instruments.AGauge
 				switch (scale.Direction)
 				{
 	                case RotationDirectionEnum.COUNTERCLOCKWISE:
-						_selectedNeedle.Value=scale.GetValueFromAngle(angle);
+						_selectedNeedle.Value=((IScale)scale).GetValueFromAngle(angle);
 		            break;
 	                case RotationDirectionEnum.CLOCKWISE:
-		                _selectedNeedle.Value=scale.GetValueFromAngle(angle);
+		                _selectedNeedle.Value=((IScale)scale).GetValueFromAngle(angle);
                     break;
 
 				}
@@ -473,7 +473,7 @@ namespace GALDALOR.Instruments.AGauge
 				AngularScale scale;
 				scale=(AngularScale)_selectedNeedle._scale;
 
-				float angle=scale.GetAngleFromPoint(new PointF(_mouseX,_mouseY));
+				float angle=((IScale)scale).GetAngleFromPoint(new PointF(_mouseX,_mouseY));
 
 
 				//fix the angle
@@ -507,10 +507,10 @@ namespace GALDALOR.Instruments.AGauge
 				{
 	                case RotationDirectionEnum.COUNTERCLOCKWISE:
 						// The needle jumps to the pressed point right away, before any movement.
-						_selectedNeedle.Value=scale.GetValueFromAngle(angle);
+						_selectedNeedle.Value=((IScale)scale).GetValueFromAngle(angle);
 		                break;
 	                case RotationDirectionEnum.CLOCKWISE:
-		                _selectedNeedle.Value=scale.GetValueFromAngle(angle);
+		                _selectedNeedle.Value=((IScale)scale).GetValueFromAngle(angle);
 		                break;
 				}
 
@@ -538,7 +538,7 @@ namespace GALDALOR.Instruments.AGauge
 
 				AngularScale scale;
 				scale=(AngularScale)_selectedNeedle._scale;
-				float angle = scale.GetAngleFromPoint(new PointF(_mouseX,_mouseY));
+				float angle = ((IScale)scale).GetAngleFromPoint(new PointF(_mouseX,_mouseY));
 				
 
 				//fix the angle
@@ -590,10 +590,10 @@ namespace GALDALOR.Instruments.AGauge
 				switch (scale.Direction)
 				{
 				case RotationDirectionEnum.COUNTERCLOCKWISE:
-					_selectedNeedle.Value=scale.GetValueFromAngle(angle);
+					_selectedNeedle.Value=((IScale)scale).GetValueFromAngle(angle);
 					break;
 				case RotationDirectionEnum.CLOCKWISE:
-					_selectedNeedle.Value=scale.GetValueFromAngle(angle);
+					_selectedNeedle.Value=((IScale)scale).GetValueFromAngle(angle);
 					break;
 				}
 				

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 using GALDALOR.Instruments.Common;
+using BaseCollection = GALDALOR.Instruments.Common.BaseCollection;
 using GALDALOR.Instruments.AGauge;
 
 namespace GALDALOR.Instruments.AGauge

@@ -5,6 +5,7 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.ComponentModel;
 using GALDALOR.Instruments.Common;
+using BaseCollection = GALDALOR.Instruments.Common.BaseCollection;
 
 namespace GALDALOR.Instruments.AGauge
 {

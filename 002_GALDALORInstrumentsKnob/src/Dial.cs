@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.ComponentModel;
 using GALDALOR.Instruments.Common;
+using BaseCollection = GALDALOR.Instruments.Common.BaseCollection;
 
 namespace GALDALOR.Instruments.Knob
 {

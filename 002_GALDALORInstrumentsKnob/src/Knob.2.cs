@@ -7,6 +7,7 @@ namespace GALDALOR.Instruments.Knob {
     using System.Drawing.Design;
     using System.Drawing.Drawing2D;
     using GALDALOR.Instruments.Common;
+    using BaseCollection = GALDALOR.Instruments.Common.BaseCollection;
     /// <internalonly/>
     [ToolboxItem(false)]
     public class KnobScale : BaseCollectionObject, IFlashTrackInfo, ITrack2DBarInfo, IScale {

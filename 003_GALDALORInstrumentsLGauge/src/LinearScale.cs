@@ -2,6 +2,7 @@ namespace GALDALOR.Instruments.LGauge;
 
 using GALDALOR.Instruments;
 using GALDALOR.Instruments.Common;
+using BaseCollection = GALDALOR.Instruments.Common.BaseCollection;
 
 using System;
 using System.ComponentModel;

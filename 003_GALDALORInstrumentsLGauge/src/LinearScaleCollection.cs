@@ -1,6 +1,7 @@
 namespace GALDALOR.Instruments.LGauge;
 
 using GALDALOR.Instruments.Common;
+using BaseCollection = GALDALOR.Instruments.Common.BaseCollection;
 
 using System.ComponentModel;
 using System.Windows.Forms;

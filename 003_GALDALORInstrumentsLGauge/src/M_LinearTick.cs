@@ -4,6 +4,8 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.ComponentModel;
 using GALDALOR.Instruments.Common;
+using BaseCollection = GALDALOR.Instruments.Common.BaseCollection;
+using TickStyle = GALDALOR.Instruments.Common.TickStyle;
 
 
 namespace GALDALOR.Instruments.LGauge

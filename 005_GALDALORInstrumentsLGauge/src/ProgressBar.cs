@@ -67,7 +67,7 @@ namespace GALDALOR.Instruments.LGauge
             this._filler.BackColor = Color.Red;
             this._filler.ForeColor = Color.Yellow;
             this._filler.FillType = FillType.HatchFull;
-            this._filler.BorderType = BorderType.None;
+            this._filler.BorderType = Common.BorderType.None;
 
             this._needle = this._scale.Needles.Create();
             this._needle.Value = 5;
@@ -178,7 +178,7 @@ namespace GALDALOR.Instruments.LGauge
         /// <summary>
         /// Gets or sets the bar border type.
         /// </summary>
-        [Category("Appearance"), Description("The bar border type"), DefaultValue(BorderType.None)]
+        [Category("Appearance"), Description("The bar border type"), DefaultValue(Common.BorderType.None)]
         public BorderType BarBorderType
         {
             get

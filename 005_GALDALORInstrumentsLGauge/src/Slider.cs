@@ -105,7 +105,7 @@ namespace GALDALOR.Instruments.LGauge
             // of it.
             _majorTick.Inner = 0.42f;
             _majorTick.Outer = 0.63f;
-            this._majorTick.BorderType = BorderType.RaisedBevel;
+            this._majorTick.BorderType = Common.BorderType.RaisedBevel;
             this._majorTick.BackColor = Color.WhiteSmoke;
             this._majorTick.Color = Color.WhiteSmoke;
 
@@ -237,11 +237,11 @@ namespace GALDALOR.Instruments.LGauge
         {
             get
             {
-                return this._needle.Style;
+                return (NeedleStyle)this._needle.Style;
             }
             set
             {
-                this._needle.Style = value;
+                this._needle.Style = (LinearNeedleStyle)value;
             }
         }
 

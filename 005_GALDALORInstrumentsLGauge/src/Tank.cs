@@ -269,7 +269,7 @@ namespace GALDALOR.Instruments.LGauge
 		Category("Appearance"),
 		Description("The on border type.")
 		]
-		[DefaultValue(BorderType.None)]
+		[DefaultValue(Common.BorderType.None)]
 		public BorderType OnBorder 
 		{
 			get { return _leftBand.BorderType; }
@@ -285,7 +285,7 @@ namespace GALDALOR.Instruments.LGauge
 		Category("Appearance"),
 		Description("The off border type.")
 		]
-		[DefaultValue(BorderType.None)]
+		[DefaultValue(Common.BorderType.None)]
 		public BorderType OffBorder {
 			get { return _rightBand.BorderType; }
 			set {  
