@@ -222,13 +222,22 @@ namespace GALDALOR.Instruments.Common
 		Square
 	}
 
+	/// <summary>
+	/// LED lamp sizing: Style1 shares the control's length among the lamps, Style2 makes each
+	/// lamp a square. Style1 is the default, which the dashboards' designer code leaves out.
+	/// </summary>
 	public enum LEDMode
 	{
+		Style1,
 		Style2
 	}
 
+	/// <summary>
+	/// What a NumericLed shows: Value (the default) or, in Style1, its Text.
+	/// </summary>
 	public enum NumericLedDisplayMode
 	{
+		Value,
 		Style1
 	}
 	#endregion
