@@ -680,7 +680,7 @@ namespace GALDALOR.Instruments.LGauge
                     {
                         pos = _scale.GetPosition(value);
                         Reset();
-                        if (((LGauge)_control)._currentOrientation == DisplayOrientation.Vertical)
+                        if (((LGauge)_control)._currentOrientation == DisplayOrientation.Horizontal)
                             Translate(pos, _inner);
                         else
                         {
@@ -700,7 +700,7 @@ namespace GALDALOR.Instruments.LGauge
                             // follow undo the flipped axes of the gauge transform, so the text
                             // reads upright.
                             g.ScaleTransform(0.02f, 0.02f);
-                            if (((LGauge)_control)._currentOrientation == DisplayOrientation.Vertical)
+                            if (((LGauge)_control)._currentOrientation == DisplayOrientation.Horizontal)
                             {
                                 g.RotateTransform(180.0f);
                                 if (aspect < 2.0f)
@@ -749,7 +749,7 @@ namespace GALDALOR.Instruments.LGauge
                     {
                         pos = _scale.GetPosition(value);
                         Reset();
-                        if (((LGauge)_control)._currentOrientation == DisplayOrientation.Vertical)
+                        if (((LGauge)_control)._currentOrientation == DisplayOrientation.Horizontal)
                             Translate(pos, _inner);
                         else
                         {
@@ -778,7 +778,7 @@ namespace GALDALOR.Instruments.LGauge
                             }
                             SizeF size = g.MeasureString(tick, _font);
                             aspect = (float)((LGauge)_control).Width / (float)((LGauge)_control).Height;
-                            if (((LGauge)_control)._currentOrientation == DisplayOrientation.Vertical)
+                            if (((LGauge)_control)._currentOrientation == DisplayOrientation.Horizontal)
                             {
                                 g.TranslateTransform(pos, _labelPosition);
                                 g.ScaleTransform(0.02f, 0.02f);
