@@ -289,6 +289,8 @@ namespace GALDALOR.Instruments.Common
 			Image picture = FindPicture();
 			if (picture != null)
 				DrawPicture(g, picture);
+			else if (m_brush is HatchBrush)
+				FillDevice(g);
 			else
 				g.FillPath(m_brush, m_path);
 			if (m_pen != null)
@@ -354,6 +356,21 @@ namespace GALDALOR.Instruments.Common
 			g.SetClip(device, CombineMode.Intersect);
 			g.DrawImage(picture, device.GetBounds());
 			g.Clip = clip;
+			g.Transform = saved;
+			device.Dispose();
+		}
+
+		/// <summary>
+		/// Fills the outline in device pixels, so a hatch keeps its pixel pattern however the
+		/// units are scaled.
+		/// </summary>
+		private void FillDevice(Graphics g)
+		{
+			GraphicsPath device = (GraphicsPath)m_path.Clone();
+			device.Transform(g.Transform);
+			Matrix saved = g.Transform;
+			g.ResetTransform();
+			g.FillPath(m_brush, device);
 			g.Transform = saved;
 			device.Dispose();
 		}

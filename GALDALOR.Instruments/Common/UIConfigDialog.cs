@@ -40,8 +40,8 @@ namespace GALDALOR.Instruments.Common
 		}
 
 		/// <summary>
-		/// Adds a node for the object under parent (or at the root) and returns nothing; the
-		/// node's Tag is the object.
+		/// Adds a node named name for the object under parent, or at the root when parent is
+		/// null; the node's Tag is the object.
 		/// </summary>
 		public void AddObject(object o, string name, TreeNode parent)
 		{
