@@ -4,6 +4,8 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.ComponentModel;
 using GALDALOR.Instruments.Common;
+using BaseCollection = GALDALOR.Instruments.Common.BaseCollection;
+using TickStyle = GALDALOR.Instruments.Common.TickStyle;
 
 
 namespace GALDALOR.Instruments.LGauge
@@ -678,7 +680,7 @@ namespace GALDALOR.Instruments.LGauge
                     {
                         pos = _scale.GetPosition(value);
                         Reset();
-                        if (((LGauge)_control)._currentOrientation == DisplayOrientation.Vertical)
+                        if (((LGauge)_control)._currentOrientation == DisplayOrientation.Horizontal)
                             Translate(pos, _inner);
                         else
                         {
@@ -698,7 +700,7 @@ namespace GALDALOR.Instruments.LGauge
                             // follow undo the flipped axes of the gauge transform, so the text
                             // reads upright.
                             g.ScaleTransform(0.02f, 0.02f);
-                            if (((LGauge)_control)._currentOrientation == DisplayOrientation.Vertical)
+                            if (((LGauge)_control)._currentOrientation == DisplayOrientation.Horizontal)
                             {
                                 g.RotateTransform(180.0f);
                                 if (aspect < 2.0f)
@@ -747,7 +749,7 @@ namespace GALDALOR.Instruments.LGauge
                     {
                         pos = _scale.GetPosition(value);
                         Reset();
-                        if (((LGauge)_control)._currentOrientation == DisplayOrientation.Vertical)
+                        if (((LGauge)_control)._currentOrientation == DisplayOrientation.Horizontal)
                             Translate(pos, _inner);
                         else
                         {
@@ -776,7 +778,7 @@ namespace GALDALOR.Instruments.LGauge
                             }
                             SizeF size = g.MeasureString(tick, _font);
                             aspect = (float)((LGauge)_control).Width / (float)((LGauge)_control).Height;
-                            if (((LGauge)_control)._currentOrientation == DisplayOrientation.Vertical)
+                            if (((LGauge)_control)._currentOrientation == DisplayOrientation.Horizontal)
                             {
                                 g.TranslateTransform(pos, _labelPosition);
                                 g.ScaleTransform(0.02f, 0.02f);
