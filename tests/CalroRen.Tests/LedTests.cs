@@ -70,8 +70,8 @@ namespace CalroRen.Tests
 		}
 
 		// Segments a b c d e f g and the point of the characters the tests show.
-		static readonly string Chars = " -0125789OF";
-		static readonly int[] Bits = { 0x00, 0x40, 0x3F, 0x06, 0x5B, 0x6D, 0x07, 0x7F, 0x6F, 0x3F, 0x71 };
+		static readonly string Chars = " -01235789OF";
+		static readonly int[] Bits = { 0x00, 0x40, 0x3F, 0x06, 0x5B, 0x4F, 0x6D, 0x07, 0x7F, 0x6F, 0x3F, 0x71 };
 		// Pixels inside each segment of a 14 x 24 place with SegmentWidth 3 (see NumericLed.PaintDigit).
 		static readonly Point[] Probes = {
 			new Point(5, 1), new Point(8, 6), new Point(8, 17), new Point(5, 22),
