@@ -280,7 +280,6 @@ namespace GALDALOR.Instruments.LED
 		void ISupportInitialize.EndInit()
 		{
 			EndInit();
-			StaticUpdate();
 			_dirty = false;
 		}
 		#endregion

@@ -65,6 +65,7 @@ namespace GALDALOR.Instruments.NumericLed
 			get { return _value; }
 			set
 			{
+				if (value == _value) return;
 				_value = value;
 				DynamicUpdate();
 			}
@@ -167,8 +168,11 @@ namespace GALDALOR.Instruments.NumericLed
 			get { return _onColor; }
 			set
 			{
+				// The digits are drawn in the dynamic layer; the dashboards set the colour on
+				// every refresh, so an unchanged colour repaints nothing.
+				if (value == _onColor) return;
 				_onColor = value;
-				StaticUpdate();
+				DynamicUpdate();
 			}
 		}
 		#endregion
@@ -180,8 +184,11 @@ namespace GALDALOR.Instruments.NumericLed
 			get { return _offColor; }
 			set
 			{
+				// The digits are drawn in the dynamic layer; the dashboards set the colour on
+				// every refresh, so an unchanged colour repaints nothing.
+				if (value == _offColor) return;
 				_offColor = value;
-				StaticUpdate();
+				DynamicUpdate();
 			}
 		}
 		#endregion
