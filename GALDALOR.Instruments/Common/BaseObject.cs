@@ -110,6 +110,14 @@ namespace GALDALOR.Instruments.Common
 		}
 		#endregion
 
+		#region Design-time hooks
+		// UIConfigDialog and XMLPersist reach the protected virtuals through these.
+		internal void DesignConfigureTree(UIConfigDialog dlg, TreeNode treenode) { ConfigureTree(dlg, treenode); }
+		internal void DesignGetFocus() { TreeGetFocus(); }
+		internal void PersistWrite(XMLPersist info) { WriteXML(info); }
+		internal void PersistRead(XMLPersist info) { ReadXML(info); }
+		#endregion
+
 		#region IBaseObject
 		void IBaseObject.OnPaint(Graphics g)
 		{
