@@ -47,6 +47,43 @@ namespace GALDALOR.Instruments.Common
 		}
 		#endregion
 
+		#region Persistance
+		protected override void WriteXML(XMLPersist info)
+		{
+			info.AddValue("Delta", m_delta, 1f);
+			info.AddValue("Font", m_font);
+			info.AddValue("InnerRadius", m_innerRadius, 0.8f);
+			info.AddValue("OuterRadius", m_outerRadius, 0.9f);
+			info.AddValue("LabelRadius", m_labelRadius, 0.65f);
+			info.AddValue("LabelAntiAlias", m_labelAntiAlias, false);
+			info.AddValue("LabelColor", m_labelColor, Color.Black);
+			info.AddValue("LabelVisible", m_labelVisible, true);
+			info.AddValue("StartValue", m_startValue, 0.0);
+			info.AddValue("StopValue", m_stopValue, 10.0);
+			info.AddValue("Style", m_style, TickStyle.Lined);
+			info.AddValue("Width", m_width, 0.2f);
+			base.WriteXML(info);
+		}
+
+		protected override void ReadXML(XMLPersist info)
+		{
+			info.GetValue("Delta", ref m_delta, 1f);
+			info.GetValue("Font", ref m_font, m_font);
+			info.GetValue("InnerRadius", ref m_innerRadius, 0.8f);
+			info.GetValue("OuterRadius", ref m_outerRadius, 0.9f);
+			info.GetValue("LabelRadius", ref m_labelRadius, 0.65f);
+			info.GetValue("LabelAntiAlias", ref m_labelAntiAlias, false);
+			info.GetValue("LabelColor", ref m_labelColor, Color.Black);
+			info.GetValue("LabelVisible", ref m_labelVisible, true);
+			info.GetValue("StartValue", ref m_startValue, 0.0);
+			info.GetValue("StopValue", ref m_stopValue, 10.0);
+			m_style = (TickStyle)info.GetValue("Style", m_style, TickStyle.Lined);
+			info.GetValue("Width", ref m_width, 0.2f);
+			base.ReadXML(info);
+			UpdateShape();
+		}
+		#endregion
+
 		#region Properties
 		[Category("Appearance"), Description("The value step between ticks."), DefaultValue(1f)]
 		public float Delta

@@ -36,6 +36,27 @@ namespace GALDALOR.Instruments.Common
 		}
 		#endregion
 
+		#region Persistance
+		protected override void WriteXML(XMLPersist info)
+		{
+			info.AddValue("InnerRadius", m_innerRadius, 0.8f);
+			info.AddValue("OuterRadius", m_outerRadius, 0.85f);
+			info.AddValue("StartValue", m_startValue, 0.0);
+			info.AddValue("StopValue", m_stopValue, 10.0);
+			base.WriteXML(info);
+		}
+
+		protected override void ReadXML(XMLPersist info)
+		{
+			info.GetValue("InnerRadius", ref m_innerRadius, 0.8f);
+			info.GetValue("OuterRadius", ref m_outerRadius, 0.85f);
+			info.GetValue("StartValue", ref m_startValue, 0.0);
+			info.GetValue("StopValue", ref m_stopValue, 10.0);
+			base.ReadXML(info);
+			UpdateShape();
+		}
+		#endregion
+
 		#region Properties
 		[Category("Appearance"), Description("The inner radius of the ring."), DefaultValue(0.8f)]
 		public float InnerRadius

@@ -35,6 +35,40 @@ namespace GALDALOR.Instruments.Common
 		}
 		#endregion
 
+		#region Persistance
+		protected override void WriteXML(XMLPersist info)
+		{
+			info.AddValue("Visible", _visible, true);
+			info.AddValue("Text", m_text, "");
+			info.AddValue("Color", m_color, Color.Black);
+			info.AddValue("Position", (PointF)m_position, new PointF(0, 0));
+			info.AddValue("Orientation", m_orientation, 0f);
+			info.AddValue("Font", m_font);
+			info.AddValue("CaptionAntiAlias", m_antiAlias, false);
+			info.AddValue("TextAlign", m_textAlign, ContentAlignment.MiddleCenter);
+			info.AddValue("Text3D", m_text3D, false);
+			info.AddValue("MultilineSpacing", m_multilineSpacing, 0f);
+			base.WriteXML(info);
+		}
+
+		protected override void ReadXML(XMLPersist info)
+		{
+			PointF p = (PointF)m_position;
+			info.GetValue("Visible", ref _visible, true);
+			info.GetValue("Text", ref m_text, "");
+			info.GetValue("Color", ref m_color, Color.Black);
+			info.GetValue("Position", ref p, new PointF(0, 0));
+			info.GetValue("Orientation", ref m_orientation, 0f);
+			info.GetValue("Font", ref m_font, m_font);
+			info.GetValue("CaptionAntiAlias", ref m_antiAlias, false);
+			m_textAlign = (ContentAlignment)info.GetValue("TextAlign", m_textAlign, ContentAlignment.MiddleCenter);
+			info.GetValue("Text3D", ref m_text3D, false);
+			info.GetValue("MultilineSpacing", ref m_multilineSpacing, 0f);
+			Position = new PointFF(p.X, p.Y);
+			base.ReadXML(info);
+		}
+		#endregion
+
 		#region Properties
 		[Category("Appearance"), Description("Determines whether this caption is shown."), DefaultValue(true)]
 		public bool Visible
