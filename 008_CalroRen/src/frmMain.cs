@@ -75,26 +75,26 @@ namespace CalroRen
 
 		#region Designer variables
 		private System.ComponentModel.IContainer components;
-		private System.Windows.Forms.MainMenu mnuMain;
-		private System.Windows.Forms.MenuItem mnuFile;
-		private System.Windows.Forms.MenuItem mnuOpen;
-		private System.Windows.Forms.MenuItem mnuSave;
-		private System.Windows.Forms.MenuItem mnuCompare;
-		private System.Windows.Forms.MenuItem mnuVerify;
-		private System.Windows.Forms.MenuItem mnuExit;
-		private System.Windows.Forms.MenuItem mnuECU;
-		private System.Windows.Forms.MenuItem mnuOnline;
-		private System.Windows.Forms.MenuItem mnuOffline;
-		private System.Windows.Forms.MenuItem mnuHalt;
-		private System.Windows.Forms.MenuItem mnuView;
-		private System.Windows.Forms.MenuItem mnuDashboard;
-		private System.Windows.Forms.MenuItem mnuDatalog;
-		private System.Windows.Forms.MenuItem mnuRecord;
-		private System.Windows.Forms.MenuItem mnuStopRecord;
-		private System.Windows.Forms.MenuItem mnuLoadLog;
-		private System.Windows.Forms.MenuItem mnuPlay;
-		private System.Windows.Forms.MenuItem mnuStopPlay;
-		private System.Windows.Forms.MenuItem mnuChartItems;
+		private System.Windows.Forms.MenuStrip mnuMain;
+		private System.Windows.Forms.ToolStripMenuItem mnuFile;
+		private System.Windows.Forms.ToolStripMenuItem mnuOpen;
+		private System.Windows.Forms.ToolStripMenuItem mnuSave;
+		private System.Windows.Forms.ToolStripMenuItem mnuCompare;
+		private System.Windows.Forms.ToolStripMenuItem mnuVerify;
+		private System.Windows.Forms.ToolStripMenuItem mnuExit;
+		private System.Windows.Forms.ToolStripMenuItem mnuECU;
+		private System.Windows.Forms.ToolStripMenuItem mnuOnline;
+		private System.Windows.Forms.ToolStripMenuItem mnuOffline;
+		private System.Windows.Forms.ToolStripMenuItem mnuHalt;
+		private System.Windows.Forms.ToolStripMenuItem mnuView;
+		private System.Windows.Forms.ToolStripMenuItem mnuDashboard;
+		private System.Windows.Forms.ToolStripMenuItem mnuDatalog;
+		private System.Windows.Forms.ToolStripMenuItem mnuRecord;
+		private System.Windows.Forms.ToolStripMenuItem mnuStopRecord;
+		private System.Windows.Forms.ToolStripMenuItem mnuLoadLog;
+		private System.Windows.Forms.ToolStripMenuItem mnuPlay;
+		private System.Windows.Forms.ToolStripMenuItem mnuStopPlay;
+		private System.Windows.Forms.ToolStripMenuItem mnuChartItems;
 		private System.Windows.Forms.TabControl tabMain;
 		private System.Windows.Forms.TabPage tabMap;
 		private System.Windows.Forms.TabPage tabDatalog;
@@ -146,26 +146,26 @@ namespace CalroRen
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this.mnuMain = new System.Windows.Forms.MainMenu();
-			this.mnuFile = new System.Windows.Forms.MenuItem();
-			this.mnuOpen = new System.Windows.Forms.MenuItem();
-			this.mnuSave = new System.Windows.Forms.MenuItem();
-			this.mnuCompare = new System.Windows.Forms.MenuItem();
-			this.mnuVerify = new System.Windows.Forms.MenuItem();
-			this.mnuExit = new System.Windows.Forms.MenuItem();
-			this.mnuECU = new System.Windows.Forms.MenuItem();
-			this.mnuOnline = new System.Windows.Forms.MenuItem();
-			this.mnuOffline = new System.Windows.Forms.MenuItem();
-			this.mnuHalt = new System.Windows.Forms.MenuItem();
-			this.mnuView = new System.Windows.Forms.MenuItem();
-			this.mnuDashboard = new System.Windows.Forms.MenuItem();
-			this.mnuDatalog = new System.Windows.Forms.MenuItem();
-			this.mnuRecord = new System.Windows.Forms.MenuItem();
-			this.mnuStopRecord = new System.Windows.Forms.MenuItem();
-			this.mnuLoadLog = new System.Windows.Forms.MenuItem();
-			this.mnuPlay = new System.Windows.Forms.MenuItem();
-			this.mnuStopPlay = new System.Windows.Forms.MenuItem();
-			this.mnuChartItems = new System.Windows.Forms.MenuItem();
+			this.mnuMain = new System.Windows.Forms.MenuStrip();
+			this.mnuFile = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuOpen = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuSave = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuCompare = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuVerify = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuECU = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuOnline = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuOffline = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuHalt = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuView = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuDashboard = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuDatalog = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuRecord = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuStopRecord = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuLoadLog = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuPlay = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuStopPlay = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuChartItems = new System.Windows.Forms.ToolStripMenuItem();
 			this.tabMain = new System.Windows.Forms.TabControl();
 			this.tabMap = new System.Windows.Forms.TabPage();
 			this.tabDatalog = new System.Windows.Forms.TabPage();
@@ -202,13 +202,13 @@ namespace CalroRen
 			// 
 			// mnuMain
 			// 
-			this.mnuMain.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mnuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.mnuFile, this.mnuECU, this.mnuView, this.mnuDatalog});
 			// 
 			// mnuFile
 			// 
 			this.mnuFile.Text = "&File";
-			this.mnuFile.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.mnuOpen, this.mnuSave, this.mnuCompare, this.mnuVerify, this.mnuExit});
 			this.mnuOpen.Text = "&Open / Transfer Map...";
 			this.mnuOpen.Click += new System.EventHandler(this.OnOpenMap);
@@ -224,7 +224,7 @@ namespace CalroRen
 			// mnuECU
 			// 
 			this.mnuECU.Text = "&ECU";
-			this.mnuECU.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mnuECU.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.mnuOnline, this.mnuOffline, this.mnuHalt});
 			this.mnuOnline.Text = "Go &Online";
 			this.mnuOnline.Click += new System.EventHandler(this.OnGoOnline);
@@ -236,7 +236,7 @@ namespace CalroRen
 			// mnuView
 			// 
 			this.mnuView.Text = "&View";
-			this.mnuView.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mnuView.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.mnuDashboard});
 			this.mnuDashboard.Text = "&Dashboard";
 			this.mnuDashboard.Click += new System.EventHandler(this.OnDashboard);
@@ -244,7 +244,7 @@ namespace CalroRen
 			// mnuDatalog
 			// 
 			this.mnuDatalog.Text = "&Datalog";
-			this.mnuDatalog.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.mnuDatalog.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.mnuRecord, this.mnuStopRecord, this.mnuLoadLog, this.mnuPlay, this.mnuStopPlay, this.mnuChartItems});
 			this.mnuRecord.Text = "&Record";
 			this.mnuRecord.Click += new System.EventHandler(this.OnRecord);
@@ -374,7 +374,8 @@ namespace CalroRen
 			this.Controls.Add(this.tabMain);
 			this.Controls.Add(this.pbDownload);
 			this.Controls.Add(this.sbMain);
-			this.Menu = this.mnuMain;
+			this.Controls.Add(this.mnuMain);
+			this.MainMenuStrip = this.mnuMain;
 			this.Name = "frmMain";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "CalroRen";
@@ -504,7 +505,15 @@ namespace CalroRen
 			tmrPlay.Stop();
 			playbackDone.Set();
 			if (worker != null)
+			{
+				// The worker posts to this window until its loop ends, so the window waits for it.
 				worker.Stop();
+				while (worker.IsAlive())
+				{
+					Application.DoEvents();
+					Thread.Sleep(10);
+				}
+			}
 			frmGrid.OnAddToQueue -= new frmGrid.addToQueue(OnAddToQueue);
 		}
 

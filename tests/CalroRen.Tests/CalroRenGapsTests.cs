@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Windows.Forms;
 using CalroRen;
 using Xunit;
@@ -32,6 +33,29 @@ namespace CalroRen.Tests
 			ShowAndClose(f);
 			Assert.Equal("Item A", f.List.Items[0]);
 			ShowAndClose(new frmTransferData());
+		}
+
+		[Fact]
+		public void DataLogHoldsItsSamplesInTheOrderAdded()
+		{
+			DataLog dl = new DataLog();
+			dl.Logging = true;
+			RTDRead a = new RTDRead(0, new byte[32]), b = new RTDRead(32, new byte[32]), c = new RTDRead(96, new byte[32]);
+			dl.Add(a);
+			dl.Add(b);
+			dl.Add(c);
+			Assert.Equal(new object[] { a, b, c }, new ArrayList(dl).ToArray());
+			Assert.InRange(dl.startTICS, 1, a.startTICS);
+		}
+
+		[Fact]
+		public void LibraryControlsLoadTheirResources()
+		{
+			Form f = new Form();
+			f.Controls.Add(new GALDALOR.Instruments.Toggle.Switch());
+			f.Controls.Add(new GALDALOR.Instruments.Toggle.WarningIndicator());
+			f.Controls.Add(new GALDALOR.Instruments.LGauge.Thermometer());
+			CalroRenGapsTests.ShowAndClose(f);
 		}
 
 		internal static void ShowAndClose(Form f)

@@ -84,7 +84,7 @@ namespace CalroRen.Tests
 		public void ReadECUDataReturnsTheEepromImage()
 		{
 			Connect();
-			m_Comms.Main = new frmMain();
+			m_Comms.Main = new frmMain(AppDomain.CurrentDomain.BaseDirectory);
 			uint total;
 			byte[] map = m_Comms.ReadECUData(0x10000, out total);
 			Assert.Equal(0x10000u, total);
