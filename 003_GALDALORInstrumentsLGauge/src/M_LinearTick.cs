@@ -692,7 +692,11 @@ namespace GALDALOR.Instruments.LGauge
                         if (_labelVisible)
                         {
                             tick = value.ToString("G5");
+                            // Measured untransformed (GDI+ gives the same size either way): Mono's
+                            // text engine fails on a font scaled by a tall gauge's height in pixels.
+                            g.ResetTransform();
                             SizeF size = g.MeasureString(tick, _font);
+                            g.Transform = temp;
                             aspect = (float)((LGauge)_control).Width / (float)((LGauge)_control).Height;
                             g.TranslateTransform(pos, _labelPosition);
                             // Labels are drawn in pixel-like font units, so the gauge's unit space
@@ -776,7 +780,9 @@ namespace GALDALOR.Instruments.LGauge
                                 tick = _arrayTextLabel[i++];
                                 if (i >= _arrayTextLabel.Length) i = 0;
                             }
+                            g.ResetTransform();
                             SizeF size = g.MeasureString(tick, _font);
+                            g.Transform = temp;
                             aspect = (float)((LGauge)_control).Width / (float)((LGauge)_control).Height;
                             if (((LGauge)_control)._currentOrientation == DisplayOrientation.Horizontal)
                             {

@@ -164,7 +164,8 @@ namespace GALDALOR.Instruments.LED
 		/// <summary>
 		/// How big the lamps are: Style1 shares the control's length out among the lamps, so each
 		/// lamp stretches to fill its part; Style2 makes every lamp a square as wide as the
-		/// control's short side and sets them one after another from lamp 0's end.
+		/// control across the row (cut to the control's length) and sets them one after another
+		/// from lamp 0's end.
 		/// </summary>
 		[DefaultValue(LEDMode.Style1), Description("How the lamps are sized."), Category("Appearance")]
 		public LEDMode Mode
@@ -227,7 +228,7 @@ namespace GALDALOR.Instruments.LED
 			bool reverse = (_direction == DisplayDirection.Reverse || _direction == DisplayDirection.RightToLeft);
 			int length = (down ? Height : Width) - 2 * _borderWidth;
 			int across = (down ? Width : Height) - 2 * _borderWidth;
-			int size = across;
+			int size = Math.Min(across, length);
 			if (_mode == LEDMode.Style1)
 				size = (length - (count - 1) * _spacing) / count;
 			int pos = _borderWidth + index * (size + _spacing);

@@ -132,6 +132,38 @@ namespace CalroRen.Tests
 		}
 
 		[Fact]
+		public void TallLinearGaugesDrawTheirTickLabelsAndCaption()
+		{
+			// Set up like the dashboards' bar gauges: the tick labels are measured in the scale's
+			// units, which a tall gauge scales by about its height in pixels.
+			foreach (int height in new int[] { 120, 150 })
+			{
+				LGauge gauge = new LGauge();
+				LinearScale scale = new LinearScale();
+				LinearTick tick = new LinearTick();
+				Caption caption = new Caption();
+				((ISupportInitialize)gauge).BeginInit();
+				gauge.Captions.Add(caption);
+				gauge.Orientation = DisplayOrientation.Orientation90;
+				gauge.Scales.Add(scale);
+				gauge.Size = new Size(40, height);
+				caption.Font = new Font("Arial", 8.25F);
+				caption.Position = new PointFF(0.5F, 0.2F, false, false);
+				caption.Text = "DUTY";
+				caption.Color = Color.Red;
+				scale.Bounds = new RectangleFF(0.11F, 0.28F, 0.8F, 0.68F, false, false);
+				scale.MaxValue = 100;
+				scale.Ticks.Add(tick);
+				tick.Font = new Font("Arial", 10F);
+				tick.Delta = 10F;
+				tick.StopValue = 100;
+				((ISupportInitialize)gauge).EndInit();
+				int[] red = Sides(Paint(gauge), Color.Red);
+				Assert.True(red[0] + red[1] > 0, "caption of the gauge " + height + " high");
+			}
+		}
+
+		[Fact]
 		public void ToggleAndSwitchShowTheSelectedState()
 		{
 			Toggle toggle = new Toggle();
