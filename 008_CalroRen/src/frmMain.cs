@@ -878,9 +878,24 @@ namespace CalroRen
 
 		private void OnCompareMaps(object sender, System.EventArgs e)
 		{
+			SetupMultiInputs(Tree.Nodes);
 			memDiff = new frmMemDiff();
 			memDiff.Online(bOnline);
 			memDiff.ShowDialog(this);
+		}
+
+		/// <summary>
+		/// frmMemDiff reads every item, and a switch point or hysteresis reads through the type
+		/// that its folder's input selects, which is otherwise set only when the folder is shown.
+		/// </summary>
+		private void SetupMultiInputs(TreeNodeCollection nodes)
+		{
+			foreach (WolfTreeNode wtn in nodes)
+			{
+				wtn.SetupMultiInputVariable(map);
+				wtn.SetupHysterisisInputVariable(map);
+				SetupMultiInputs(wtn.Nodes);
+			}
 		}
 
 		private void OnVerifyMap(object sender, System.EventArgs e)

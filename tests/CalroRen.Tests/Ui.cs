@@ -35,7 +35,7 @@ namespace CalroRen.Tests
 				Application.DoEvents();
 				if (cond())
 					return true;
-				Thread.Sleep(5);
+				Thread.Sleep(1);
 			}
 			return cond();
 		}
@@ -60,7 +60,7 @@ namespace CalroRen.Tests
 				{
 					Messages.Add((string)Field(f, "msgbox_text"));
 					foreach (Control c in f.Controls)
-						if (c is Button && ((Button)c).DialogResult == Answer)
+						if (c is Button && (((Button)c).DialogResult == Answer || c.Text.Replace("&", "") == Answer.ToString()))
 						{
 							((Button)c).PerformClick();
 							break;

@@ -1,0 +1,248 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CalroRen;
+using Xunit;
+
+namespace CalroRen.Tests
+{
+	/// <summary>
+	/// The main window's commands (File, ECU and View menus, the graph's Move Graph button),
+	/// each run through frmMain's own handlers on a running Session.
+	/// </summary>
+	public class CommandTests : IDisposable
+	{
+		private readonly Session s = new Session();
+		private Ui Ui { get { return s.Ui; } }
+		private frmMain Main { get { return s.Main; } }
+
+		public void Dispose()
+		{
+			s.Dispose();
+		}
+
+		private static T Get<T>(object o, string name)
+		{
+			return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+		}
+
+		private void Menu(string name)
+		{
+			Get<ToolStripMenuItem>(Main, name).PerformClick();
+		}
+
+		private string Status(string panel)
+		{
+			return Get<StatusBarPanel>(Main, panel).Text;
+		}
+
+		/// <summary>
+		/// Runs step once on the next modal form, posted to its message loop so that the dialogs
+		/// step opens are answered too.
+		/// </summary>
+		private void OnNextForm(Action<Form> step)
+		{
+			Ui.OnForm = f => { Ui.OnForm = null; f.BeginInvoke(step, f); };
+		}
+
+		private static void Click(Form f, string button)
+		{
+			Get<Button>(f, button).PerformClick();
+		}
+
+		private static void Press(Control c)
+		{
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+		}
+
+		private string MapFile(byte[] map)
+		{
+			string file = Path.Combine(s.Dir, Path.GetRandomFileName() + ".ecu");
+			byte[] b = new byte[4 + map.Length];
+			System.Text.Encoding.ASCII.GetBytes("5ECU").CopyTo(b, 0);
+			map.CopyTo(b, 4);
+			File.WriteAllBytes(file, b);
+			return file;
+		}
+
+		[Fact]
+		public void MapSavedToFileAndOpenedAgainGivesTheSameValues()
+		{
+			s.Run(() =>
+			{
+				Assert.True(s.WaitForMap());
+				string file = Path.Combine(s.Dir, "saved.ecu");
+				byte[] saved = (byte[])Main.MAP.Clone();
+				Ui.Files.Enqueue(file);
+				OnNextForm(f => Click(f, "btnOK"));
+				Menu("mnuSave");
+				Assert.True(File.Exists(file));
+
+				Main.MAP[0x0F00] = 0x07;
+				Ui.Files.Enqueue(file);
+				OnNextForm(f => Click(f, "btnOK"));
+				Menu("mnuOpen");
+				Assert.Equal(saved, Main.MAP);
+				Assert.Equal("1.00", Main.DataViewForm.fgMain[1, 1]);
+			});
+		}
+
+		[Fact]
+		public void MapSentToTheEcuChangesItsEepromImage()
+		{
+			s.Run(() =>
+			{
+				Assert.True(s.WaitForMap());
+				Assert.True(Ui.WaitFor(() => Status("sbpOnline") == "Online"));
+				Main.MAP[0x7001] = 0x5A;
+				OnNextForm(f => { Get<RadioButton>(f, "rbstoe").Checked = true; Click(f, "btnOK"); });
+				Menu("mnuOpen");
+				Assert.True(Ui.WaitFor(() => File.ReadAllBytes(s.Eeprom)[0x7001] == 0x5A));
+
+				Main.MAP[0x7001] = 0;
+				OnNextForm(f => { Get<RadioButton>(f, "rbetos").Checked = true; Click(f, "btnOK"); });
+				Menu("mnuOpen");
+				Assert.True(Ui.WaitFor(() => Main.MAP[0x7001] == 0x5A));
+			});
+		}
+
+		[Fact]
+		public void OfflineStopsTheLiveDataAndOnlineResumesIt()
+		{
+			s.Run(() =>
+			{
+				Assert.True(s.WaitForMap());
+				Assert.True(Ui.WaitFor(() => Status("sbpRTD") == "RTD"));
+				bool stopped = false, resumed = false, offlineButton = false;
+				OnNextForm(f =>
+				{
+					Click(f, "btnOffline");
+					stopped = Ui.WaitFor(() => Status("sbpOnline") == "Offline" && Status("sbpRTD") == "");
+					offlineButton = Get<Button>(f, "btnOnline").Enabled;
+					string st = Status("sbpStatus");
+					stopped &= !Ui.WaitFor(() => Status("sbpStatus") != st, 500);
+					Click(f, "btnOnline");
+					resumed = Ui.WaitFor(() => Status("sbpRTD") == "RTD" && Status("sbpStatus").StartsWith("RTD"));
+					Click(f, "btnCancel");
+				});
+				Menu("mnuOpen");
+				Assert.True(stopped);
+				Assert.True(offlineButton);
+				Assert.True(resumed);
+			});
+		}
+
+		[Fact]
+		public void HaltAndResumeRuntime()
+		{
+			s.Run(() =>
+			{
+				Assert.True(s.WaitForMap());
+				Assert.True(Ui.WaitFor(() => Status("sbpRTD") == "RTD"));
+				Menu("mnuHalt");
+				Assert.True(Ui.WaitFor(() => Status("sbpStatus") == "Runtime Halted" && Status("sbpRTD") == ""));
+				Menu("mnuHalt");
+				Assert.True(Ui.WaitFor(() => Status("sbpRTD") == "RTD"));
+			});
+		}
+
+		[Fact]
+		public void CompareShowsTheOneItemThatDiffers()
+		{
+			s.Run(() =>
+			{
+				Assert.True(s.WaitForMap());
+				byte[] other = (byte[])Main.MAP.Clone();
+				other[0x4D2A] = 1;
+				Ui.Files.Enqueue(MapFile(other));
+				ListView lv = null;
+				OnNextForm(f =>
+				{
+					Click(f, "browse1");
+					Get<RadioButton>(f, "rbtScreen").PerformClick();
+					Click(f, "btnVerify");
+					lv = Get<ListView>(f, "lvDiff");
+					Click(f, "btnDone");
+				});
+				Menu("mnuCompare");
+				Assert.Equal(1, lv.Items.Count);
+				Assert.Equal("Calibration Trims", lv.Items[0].SubItems[1].Text);
+				// Compare reads the switch folder's point and hysteresis through its input's type.
+				Assert.Empty(Ui.Messages);
+			});
+		}
+
+		[Fact]
+		public void VerifyListsTheOutOfRangeValue()
+		{
+			s.Run(() =>
+			{
+				Assert.True(s.WaitForMap());
+				// Datalog On Start is No (0) or Yes (1).
+				Main.MAP[0x4DA5] = 5;
+				Ui.Answer = DialogResult.Yes;
+				ListView lv = null;
+				OnNextForm(f =>
+				{
+					lv = Get<ListView>(f, "lv");
+					Click(f, "btnDone");
+				});
+				Menu("mnuVerify");
+				Assert.Contains(Ui.Messages, m => m.Contains("corrupt values"));
+				Assert.Equal(1, lv.Items.Count);
+				Assert.Contains(lv.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>(), si => si.Text == "Datalog On Start");
+			});
+		}
+
+		[Fact]
+		public void DashboardGaugesFollowTheEcuRam()
+		{
+			byte[] eeprom = File.ReadAllBytes(s.Eeprom);
+			// Tacho Red Line 7000 rpm and Yellow Line 6000 rpm, 16 bits, high byte first.
+			eeprom[0x4D53] = 0x1B; eeprom[0x4D54] = 0x58;
+			eeprom[0x4D55] = 0x17; eeprom[0x4D56] = 0x70;
+			File.WriteAllBytes(s.Eeprom, eeprom);
+			s.Run(() =>
+			{
+				Assert.True(s.WaitForMap());
+				Menu("mnuDashboard");
+				frmDashboard dash = Get<frmDashboard>(Main, "dashboard");
+				Assert.True(dash.Visible);
+				Assert.Equal(7.0, Get<GALDALOR.Instruments.Common.Annular>(dash, "RPM_annularRed").StartValue);
+				GALDALOR.Instruments.NumericLed.NumericLed led = Get<GALDALOR.Instruments.NumericLed.NumericLed>(dash, "RPM_numericLed1");
+				// Engine Speed is the first two bytes of RAM, 15.625 rpm a count.
+				File.WriteAllBytes(s.Ram, new byte[] { 0x00, 0x40 });
+				Assert.True(Ui.WaitFor(() => led.Value == 1000));
+				File.WriteAllBytes(s.Ram, new byte[] { 0x00, 0xC0 });
+				Assert.True(Ui.WaitFor(() => led.Value == 3000));
+				Assert.Equal(3.0, Get<GALDALOR.Instruments.AGauge.Needle>(dash, "RPM_needle1").Value);
+				Assert.Empty(Ui.Messages);
+			});
+		}
+
+		[Fact]
+		public void AdjustDialogRotatesTheGraph()
+		{
+			s.Run(() =>
+			{
+				Assert.True(s.WaitForMap());
+				frmGraph graph = Main.GraphViewForm;
+				CheckBox move = Get<CheckBox>(graph, "btnMoveGraph");
+				Assert.True(Ui.WaitFor(() => graph.Visible && move.Visible));
+				Press(move);
+				Form adjust = Get<Form>(Main, "adjustGraph");
+				Assert.True(Main.AdjustGraphVisible());
+				int z = graph.Graph.ChartArea.View.RotationZ;
+				foreach (Control c in adjust.Controls)
+					if (c.Name == "btnRotateLeft")
+						((Button)c).PerformClick();
+				Assert.Equal(z + 5, graph.Graph.ChartArea.View.RotationZ);
+				Press(move);
+				Assert.False(Main.AdjustGraphVisible());
+				Assert.False(move.Checked);
+			});
+		}
+	}
+}
