@@ -692,7 +692,7 @@ namespace GALDALOR.Instruments.LGauge
                         if (_labelVisible)
                         {
                             tick = value.ToString("G5");
-                            SizeF size = g.MeasureString(tick, _font);
+                            SizeF size = TextRenderer.MeasureText(tick, _font);
                             aspect = (float)((LGauge)_control).Width / (float)((LGauge)_control).Height;
                             g.TranslateTransform(pos, _labelPosition);
                             // Labels are drawn in pixel-like font units, so the gauge's unit space
@@ -776,7 +776,7 @@ namespace GALDALOR.Instruments.LGauge
                                 tick = _arrayTextLabel[i++];
                                 if (i >= _arrayTextLabel.Length) i = 0;
                             }
-                            SizeF size = g.MeasureString(tick, _font);
+                            SizeF size = TextRenderer.MeasureText(tick, _font);
                             aspect = (float)((LGauge)_control).Width / (float)((LGauge)_control).Height;
                             if (((LGauge)_control)._currentOrientation == DisplayOrientation.Horizontal)
                             {
