@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using GALDALOR.Instruments.AGauge;
 using GALDALOR.Instruments.Common;
@@ -222,6 +223,104 @@ namespace CalroRen.Tests
 			AngularScale scale = new AngularScale();
 			scale.Annulars.Add(new Annular());
 			Assert.Equal(3, needle.Value);
+		}
+
+		[Fact]
+		public void ThermometerAndWarningIndicatorRedrawForANewValue()
+		{
+			// Both are user controls around one instrument; the instrument draws the value.
+			Thermometer thermometer = new Thermometer();
+			thermometer.Value = 50;
+			Bitmap a = Paint(thermometer.Controls[0]);
+			thermometer.Value = 200;
+			Assert.True(Differing(a, Paint(thermometer.Controls[0])) > 50);
+
+			WarningIndicator warning = new WarningIndicator();
+			a = Paint(warning.Controls[0]);
+			warning.Value = 1;
+			Assert.True(Differing(a, Paint(warning.Controls[0])) > 50);
+			Assert.True(warning.Enabled);
+		}
+
+		[Fact]
+		public void DigitalDisplayWritesTheValueWithItsDecimals()
+		{
+			// Its constructor and paint are internal and no control calls them: reached here by reflection.
+			Knob knob = new Knob();
+			DigitalDisplay display = (DigitalDisplay)Activator.CreateInstance(typeof(DigitalDisplay), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { knob }, null);
+			display.Visible = true;
+			display.Decimals = 2;
+			display.Color = Color.Red;
+			display.Position = new PointFF(30, 10);
+			Bitmap bmp = new Bitmap(60, 20);
+			using (Graphics g = Graphics.FromImage(bmp))
+				typeof(DigitalDisplay).GetMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(Graphics), typeof(double) }, null)
+					.Invoke(display, new object[] { g, 2.5 });
+			Assert.Equal("2.50", display.Text);
+			Assert.True(Sides(bmp, Color.Red)[0] + Sides(bmp, Color.Red)[1] > 5);
+		}
+
+		/// <summary>A left-button press at the first point, moves through the others, release at the last.</summary>
+		static void Drag(Control c, params int[] xy)
+		{
+			for (int i = 0; i < xy.Length; i += 2)
+				typeof(Control).GetMethod(i == 0 ? "OnMouseDown" : "OnMouseMove", BindingFlags.Instance | BindingFlags.NonPublic)
+					.Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, xy[i], xy[i + 1], 0) });
+			typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, xy[xy.Length - 2], xy[xy.Length - 1], 0) });
+		}
+
+		static void Click(Control c)
+		{
+			typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+		}
+
+		[Fact]
+		public void MouseTurnsTheKnobAndDragsGaugeAndSliderNeedles()
+		{
+			Knob knob = new Knob();
+			KnobScale scale = new KnobScale();
+			Dial dial = new Dial();
+			((ISupportInitialize)knob).BeginInit();
+			knob.Scales.Add(scale);
+			scale.Dials.Add(dial);
+			knob.Size = new Size(125, 125);
+			((ISupportInitialize)knob).EndInit();
+			Paint(knob);
+			// From down left (0) over the top to the right.
+			Drag(knob, 20, 100, 20, 30, 62, 5, 110, 40, 115, 62);
+			Assert.InRange(dial.Value, 6, 9);
+
+			AngularScale angular = new AngularScale();
+			Needle needle = new Needle();
+			needle.MouseControl = true;
+			angular.Needles.Add(needle);
+			AGauge gauge = NewGauge(angular);
+			Paint(gauge);
+			// Straight up is the middle of the 220..140 degree sweep.
+			Drag(gauge, 40, 120, 20, 60, 80, 10);
+			Assert.InRange(needle.Value, 4.5, 5.5);
+
+			Slider slider = new Slider();
+			slider.Size = new Size(200, 60);
+			Paint(slider);
+			Drag(slider, 100, 30, 150, 30, 190, 30);
+			Assert.True(slider.Value > 8, slider.Value.ToString());
+		}
+
+		[Fact]
+		public void ClickStepsToggleAndSwitchToTheNextState()
+		{
+			Toggle toggle = new Toggle();
+			Paint(toggle);
+			Click(toggle);
+			Assert.Equal(1, toggle.Value);
+			Click(toggle);
+			Assert.Equal(0, toggle.Value);
+
+			Switch sw = new Switch();
+			Click(sw.Controls[0]);
+			Assert.Equal(1, sw.Value);
 		}
 	}
 }
