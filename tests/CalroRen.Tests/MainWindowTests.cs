@@ -57,19 +57,22 @@ namespace CalroRen.Tests
 		}
 
 		[Fact]
-		public void KnobFormOpensFromItsFolderAndTurningAKnobChangesItsItem()
+		public void KnobFormsOpenFromTheirFoldersAndTurningAKnobChangesItsItem()
 		{
 			Run(() =>
 			{
 				Assert.True(WaitForMap());
-				WolfTreeNode folder = null;
-				foreach (WolfTreeNode top in Main.Tree.Nodes)
-					foreach (WolfTreeNode n in top.Nodes)
-						if (n.FormName == "frmTrims")
-							folder = n;
-				Main.Tree.SelectedNode = folder;
-				Form trims = null;
-				Assert.True(Ui.WaitFor(() => (trims = Session.FindForm(Main, "frmTrims")) != null && trims.Visible));
+				// Each custom form opens in the main window when its folder is selected, its
+				// resources loaded.
+				foreach (string name in new[] { "frmTrimsSecondary", "frmIgnTrimsSecondary", "frmStagedFuelInj", "frmTrims" })
+				{
+					foreach (WolfTreeNode top in Main.Tree.Nodes)
+						foreach (WolfTreeNode n in top.Nodes)
+							if (n.FormName == name)
+								Main.Tree.SelectedNode = n;
+					Assert.True(Ui.WaitFor(() => Session.FindForm(Main, name) != null && Session.FindForm(Main, name).Visible), name);
+				}
+				Form trims = Session.FindForm(Main, "frmTrims");
 				Control knob = (Control)trims.GetType().GetField("knobFTLL", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(trims);
 				Ui.WaitFor(() => false, 300);
 				byte before = Main.MAP[0x4D20];
@@ -79,6 +82,7 @@ namespace CalroRen.Tests
 				Session.Mouse(knob, "OnMouseUp", knob.Width * 3 / 4, knob.Height / 2);
 				Assert.NotEqual(before, Main.MAP[0x4D20]);
 				Assert.True(Ui.WaitFor(() => File.ReadAllBytes(Eeprom)[0x4D20] == Main.MAP[0x4D20]));
+				Assert.Empty(Ui.Messages);
 			});
 		}
 
