@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -83,6 +84,45 @@ namespace CalroRen.Tests
 				Assert.NotEqual(before, Main.MAP[0x4D20]);
 				Assert.True(Ui.WaitFor(() => File.ReadAllBytes(Eeprom)[0x4D20] == Main.MAP[0x4D20]));
 				Assert.Empty(Ui.Messages);
+			});
+		}
+
+		[Fact]
+		public void DraggingAGraphPointChangesItsTableValue()
+		{
+			Run(() =>
+			{
+				Assert.True(WaitForMap());
+				WolfTreeNode folder = null;
+				foreach (WolfTreeNode top in Main.Tree.Nodes)
+					foreach (WolfTreeNode n in top.Nodes)
+						foreach (WolfTreeNode m in n.Nodes)
+							if (m.Text == "Engine Temp Fuel Correction")
+								folder = m;
+				Main.Tree.SelectedNode = folder;
+				Ui.WaitFor(() => false, 300);
+				Control chart = (Control)typeof(frmGraph).GetField("chart2D", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Main.GraphViewForm);
+				Assert.True(chart.Visible);
+				string before = (string)Main.DataViewForm.fgMain[1, 1];
+				// The selected point (the first) is drawn yellow: press on it and drag it up.
+				int px = 0, py = 0, count = 0;
+				using (Bitmap bmp = (Bitmap)((C1.Win.C1Chart.C1Chart)chart).GetImage())
+					for (int x = 0; x < bmp.Width; x++)
+						for (int y = 0; y < bmp.Height; y++)
+						{
+							Color c = bmp.GetPixel(x, y);
+							if (c.R > 200 && c.G > 200 && c.B < 60)
+							{
+								px += x; py += y; count++;
+							}
+						}
+				Assert.NotEqual(0, count);
+				px /= count; py /= count;
+				Session.Mouse(chart, "OnMouseDown", px, py);
+				Session.Mouse(chart, "OnMouseMove", px, py - 40);
+				Session.Mouse(chart, "OnMouseUp", px, py - 40);
+				Assert.NotEqual(before, Main.DataViewForm.fgMain[1, 1]);
+				Assert.NotEqual(0, Main.MAP[0x1010 + 0]);
 			});
 		}
 
