@@ -316,15 +316,19 @@ namespace CalroRen
 			// chart1 .. chart4
 			// 
 			this.chart1.BackColor = System.Drawing.Color.Black;
+			this.chart1.ForeColor = System.Drawing.Color.White;
 			this.chart1.Name = "chart1";
 			this.chart1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnMouseDownChart);
 			this.chart2.BackColor = System.Drawing.Color.Black;
+			this.chart2.ForeColor = System.Drawing.Color.White;
 			this.chart2.Name = "chart2";
 			this.chart2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnMouseDownChart);
 			this.chart3.BackColor = System.Drawing.Color.Black;
+			this.chart3.ForeColor = System.Drawing.Color.White;
 			this.chart3.Name = "chart3";
 			this.chart3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnMouseDownChart);
 			this.chart4.BackColor = System.Drawing.Color.Black;
+			this.chart4.ForeColor = System.Drawing.Color.White;
 			this.chart4.Name = "chart4";
 			this.chart4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnMouseDownChart);
 			// 
@@ -515,6 +519,12 @@ namespace CalroRen
 				}
 			}
 			frmGrid.OnAddToQueue -= new frmGrid.addToQueue(OnAddToQueue);
+			// The views' handlers on the static grid event go with the window too.
+			if (graph != null)
+			{
+				frmGrid.OnAfterGridChange -= new frmGrid.GridChanged(graph.frmGrid_OnAfterCellChange);
+				frmGrid.OnAfterGridChange -= new frmGrid.GridChanged(controlView.AfterGridChanged);
+			}
 		}
 
 		private void OnExit(object sender, System.EventArgs e)
@@ -968,8 +978,11 @@ namespace CalroRen
 				return false;
 			rtd.InitReadAreaSize(ras);
 			datalogTab.InitDLTabData(false);
+			// A page is the tenth of the log the charts show (SetupXAxis, Scale 0.1); the bar's
+			// value stops at Maximum - LargeChange + 1, which is then the last sample.
 			hsbLog.Minimum = 0;
-			hsbLog.Maximum = numSamples - 1;
+			hsbLog.LargeChange = Math.Max(1, numSamples / 10);
+			hsbLog.Maximum = numSamples - 2 + hsbLog.LargeChange;
 			hsbLog.Value = 0;
 			lblPlaying.Text = strFile;
 			tabMain.SelectedTab = tabDatalog;
