@@ -154,7 +154,7 @@ namespace CalroRen
 			// Rounds the packed size up to 32-byte areas. A size of 70 gives 2, then 3 areas, then
 			// 96 bytes.
 			numReadAreas = (ushort)(size / 32);
-			if (numReadAreas % 32 != 0)
+			if (size % 32 != 0)
 				numReadAreas++;
 			size = (ushort)(numReadAreas *  32);
 			if (size	> maxRAM)

@@ -148,9 +148,9 @@ namespace CalroRen.Tests
 			ushort areas;
 			ArrayList list = rtd.InitRTDList(5.10, out areas);
 
-			// 64 packed bytes count as 3 areas (InitRTDList rounds up even a whole count), and the
-			// absolute item at RAM offset 200 makes the buffer 201 bytes long.
-			Assert.Equal(3, areas);
+			// 64 packed bytes are 2 areas, and the absolute item at RAM offset 200 makes the buffer
+			// 201 bytes long.
+			Assert.Equal(2, areas);
 			Assert.Equal(201, rtd.MainReadArea.Length);
 			TableItem abs = (TableItem)Assert.Single(rtd.ABSList);
 			Assert.Equal("Case Temp", abs.Name);
