@@ -115,12 +115,12 @@ namespace CalroRen.Tests
 			{
 				Assert.True(s.WaitForMap());
 				Assert.True(Ui.WaitFor(() => Status("sbpRTD") == "RTD"));
-				bool stopped = false, resumed = false, offlineButton = false;
+				bool stopped = false, resumed = false, onlineEnabled = false;
 				OnNextForm(f =>
 				{
 					Click(f, "btnOffline");
 					stopped = Ui.WaitFor(() => Status("sbpOnline") == "Offline" && Status("sbpRTD") == "");
-					offlineButton = Get<Button>(f, "btnOnline").Enabled;
+					onlineEnabled = Get<Button>(f, "btnOnline").Enabled;
 					string st = Status("sbpStatus");
 					stopped &= !Ui.WaitFor(() => Status("sbpStatus") != st, 500);
 					Click(f, "btnOnline");
@@ -129,7 +129,7 @@ namespace CalroRen.Tests
 				});
 				Menu("mnuOpen");
 				Assert.True(stopped);
-				Assert.True(offlineButton);
+				Assert.True(onlineEnabled);
 				Assert.True(resumed);
 			});
 		}
