@@ -374,7 +374,7 @@ namespace CalroRen
 			// frmMain
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
-			this.ClientSize = new System.Drawing.Size(1280, 760);
+			this.ClientSize = new System.Drawing.Size(1000, 700);
 			this.Controls.Add(this.tabMain);
 			this.Controls.Add(this.pbDownload);
 			this.Controls.Add(this.sbMain);
