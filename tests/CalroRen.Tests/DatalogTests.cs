@@ -129,7 +129,7 @@ namespace CalroRen.Tests
 				Assert.Equal(area0.Length, rpm.Count);
 				// Seconds from the start of the recording.
 				ChartDataSeries cds = chart1.ChartGroups[0].ChartData.SeriesList[0];
-				Assert.Equal((long.Parse(area0.Last().Split(',')[0]) - long.Parse(lines[2])) / 1e7, (double)cds.X[rpm.Count - 1], 4);
+				Assert.Equal((long.Parse(area0.Last().Split(',')[0]) - long.Parse(lines[2])) / 1e7, (double)cds.X[rpm.Count - 1], 1e-4);
 				Assert.Equal(1000.0, rpm.First());
 				Assert.Equal(3000.0, rpm.Last());
 				Assert.True(rpm.All(v => v == 1000.0 || v == 3000.0));
