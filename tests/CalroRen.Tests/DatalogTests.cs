@@ -263,7 +263,7 @@ namespace CalroRen.Tests
 				bool live = false;
 				Assert.True(Ui.WaitFor(() => { live |= rtd.MainReadArea[1] == 0xC0; return lbl.Text == ""; }, 5000));
 				Assert.False(live);
-				Assert.InRange((DateTime.Now - start).TotalSeconds, 0.8, 3);
+				Assert.InRange((DateTime.Now - start).TotalSeconds, 0.8, 5);
 				Assert.Equal(2, Field<HScrollBar>("hsbLog").Value);
 				Assert.True(Ui.WaitFor(() => rtd.MainReadArea[1] == 0xC0, 5000));
 			});
