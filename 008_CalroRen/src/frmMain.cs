@@ -426,11 +426,6 @@ namespace CalroRen
 		{
 			get { return graph; }
 		}
-
-		public ReadWriteWorker Worker
-		{
-			get { return worker; }
-		}
 		#endregion
 
 		#region Start and close
@@ -806,7 +801,7 @@ namespace CalroRen
 		/// <summary>
 		/// Shows the transfer dialog, then moves the map the way it was set.
 		/// </summary>
-		public void Transfer(bool bSave)
+		private void Transfer(bool bSave)
 		{
 			if (transfer == null)
 			{
@@ -837,7 +832,7 @@ namespace CalroRen
 		/// Opens a map file (a dialog when strFile is null) into the screen, and to the ECU when
 		/// online.
 		/// </summary>
-		public void OpenMapFile(string strFile)
+		private void OpenMapFile(string strFile)
 		{
 			bool cancelled = false;
 			byte[] newMap = WolfFileIO.OpenFile(strFile, ref cancelled);
@@ -856,7 +851,7 @@ namespace CalroRen
 		/// <summary>
 		/// Queues the whole map for the ECU in 32-byte writes.
 		/// </summary>
-		public void SendMapToECU()
+		private void SendMapToECU()
 		{
 			for (int offset = 0; offset < map.Length; offset += 32)
 			{
@@ -984,7 +979,7 @@ namespace CalroRen
 		/// <summary>
 		/// Loads a CSV datalog and shows it in the four charts.
 		/// </summary>
-		public bool LoadDatalog()
+		private bool LoadDatalog()
 		{
 			string strFile;
 			int numSamples;
