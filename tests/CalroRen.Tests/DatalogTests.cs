@@ -138,6 +138,10 @@ namespace CalroRen.Tests
 				int rows = lines.Length - 5;
 				typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<HScrollBar>("hsbLog"), new object[] { new KeyEventArgs(Keys.End) });
 				Assert.Equal(1.0 - 1.0 / rows, chart1.ChartArea.AxisX.ScrollBar.Value, 9);
+				// The plot's time window has moved on: the first sample is scrolled out on the left.
+				double x0 = 0, y = 0;
+				chart1.ChartGroups[0].CoordToDataCoord(chart1.ChartArea.PlotArea.Location.X, chart1.ChartArea.PlotArea.Location.Y, ref x0, ref y);
+				Assert.True((double)cds.X[0] < x0);
 				Assert.Empty(Ui.Messages);
 			});
 		}
