@@ -93,8 +93,8 @@ namespace CalroRen.Tests
 				using (Bitmap before = Draw(fg))
 				{
 					// ChangeGrid colours each cell by its value, equal values sharing one style
-					// named after the value: 0.00 in row 1, columns 2 and 3 (each cell's top left pixel, inside the
-					// border).
+					// named after the value: 0.00 in row 1, columns 2 and 3 (each cell's top left
+					// pixel, inside the border).
 					WolfDataType wdt = ((WolfTreeNode)fg.Tag).FirstAdjustable.ECUDataType;
 					int zero = Main.DataViewForm.deriveCellColour("0.00", (short)wdt.MinValue, (short)wdt.MaxValue).ToArgb();
 					Assert.Equal(zero, before.GetPixel(x2, h / 3).ToArgb());
