@@ -17,6 +17,16 @@ namespace CalroRen.Tests
 		internal Ui Ui;
 		internal frmMain Main;
 
+		/// <summary>
+		/// Mono's file dialog reopens the folder it last used (kept in ~/.mono/mwf_config) and spins
+		/// without end when that folder has gone, as an earlier run's temporary folder may have: the
+		/// tests' dialogs start from no remembered folder.
+		/// </summary>
+		static Session()
+		{
+			File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono/mwf_config"));
+		}
+
 		public Session()
 		{
 			Directory.CreateDirectory(Dir);
