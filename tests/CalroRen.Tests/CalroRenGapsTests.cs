@@ -33,6 +33,8 @@ namespace CalroRen.Tests
 			ShowAndClose(f);
 			Assert.Equal("Item A", f.List.Items[0]);
 			ShowAndClose(new frmTransferData());
+			// The Diesel Gas variant's dashboard (the tapp shipped here is not that variant).
+			ShowAndClose(new frmDGDashboard());
 		}
 
 		[Fact]
