@@ -63,18 +63,7 @@ namespace GALDALOR.Instruments.Common
 		[Description("Adds an existing AngularTick object to the collection.")]
 		public int Add(AngularTick tick)
 		{
-			((IBaseCollectionObject)tick).Initialize(_control, this);
-			int index = _list.Add(tick);
-			if (_control != null)
-			{
-				if (((Control)_control).Container != null)
-				{
-					((Control)_control).Container.Add(tick);
-				}
-				_control.StaticUpdate();
-				_control.SetDirty(true);
-			}
-			return index;
+			return AddItem(tick);
 		}
 
 		protected override IBaseObject CreateObject()

@@ -41,18 +41,7 @@ namespace GALDALOR.Instruments.Common
 		[Description("Adds an existing Annular object to the collection.")]
 		public int Add(Annular annular)
 		{
-			((IBaseCollectionObject)annular).Initialize(_control, this);
-			int index = _list.Add(annular);
-			if (_control != null)
-			{
-				if (((Control)_control).Container != null)
-				{
-					((Control)_control).Container.Add(annular);
-				}
-				_control.StaticUpdate();
-				_control.SetDirty(true);
-			}
-			return index;
+			return AddItem(annular);
 		}
 
 		protected override IBaseObject CreateObject()

@@ -74,6 +74,26 @@ namespace GALDALOR.Instruments.Common
 		}
 
 		/// <summary>
+		/// Adds an item of a typed collection: the item joins this collection and its control, the
+		/// control's container holds it, and the control redraws.
+		/// </summary>
+		protected int AddItem(BaseCollectionObject item)
+		{
+			((IBaseCollectionObject)item).Initialize(_control, this);
+			int index = _list.Add(item);
+			if (_control != null)
+			{
+				if (((System.Windows.Forms.Control)_control).Container != null)
+				{
+					((System.Windows.Forms.Control)_control).Container.Add(item);
+				}
+				_control.StaticUpdate();
+				_control.SetDirty(true);
+			}
+			return index;
+		}
+
+		/// <summary>
 		/// Adds an item read back by XMLPersist.
 		/// </summary>
 		internal int AddStored(object o)

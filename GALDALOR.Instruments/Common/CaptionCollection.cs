@@ -35,18 +35,7 @@ namespace GALDALOR.Instruments.Common
 		[Description("Adds an existing Caption object to the collection.")]
 		public int Add(Caption caption)
 		{
-			((IBaseCollectionObject)caption).Initialize(_control, this);
-			int index = _list.Add(caption);
-			if (_control != null)
-			{
-				if (((Control)_control).Container != null)
-				{
-					((Control)_control).Container.Add(caption);
-				}
-				_control.StaticUpdate();
-				_control.SetDirty(true);
-			}
-			return index;
+			return AddItem(caption);
 		}
 
 		protected override IBaseObject CreateObject()
