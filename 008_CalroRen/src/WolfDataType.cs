@@ -39,32 +39,33 @@ namespace CalroRen
 		}
 
 		/// <summary>
-		/// Only an int index is stored; a GridAxis or WolfDataType in obj is kept with it, and any
-		/// other obj adds nothing.
+		/// Only an int or byte index is stored; a GridAxis or WolfDataType in obj is kept with it, and
+		/// any other obj adds nothing.
 		/// </summary>
 		public void Add(object key, object idx, object obj)
 		{
-			if(idx is int)
+			if(idx is int || idx is byte)
 			{
 				HashData hd=null;
 				GridAxis axis=obj as GridAxis;
 				if(axis!=null)
-					hd=new HashData((int)idx,axis,null);
+					hd=new HashData(Convert.ToInt32(idx),axis,null);
 				WolfDataType dt=obj as WolfDataType;
 				if((object)dt!=null)
-					hd=new HashData((int)idx,null,dt);
+					hd=new HashData(Convert.ToInt32(idx),null,dt);
 				if(hd!=null)
 					base.Add(key,hd);
 			}
 		}
 		/// <summary>
-		/// A non-int idx is dropped without error; a duplicate key throws from Hashtable.Add.
+		/// An idx that is neither int nor byte is dropped without error; a duplicate key throws from
+		/// Hashtable.Add.
 		/// </summary>
 		public override void Add(object key, object idx)
 		{
-			if(idx is int)
+			if(idx is int || idx is byte)
 			{
-				HashData hd=new HashData((int)idx,null,null);
+				HashData hd=new HashData(Convert.ToInt32(idx),null,null);
 				base.Add(key,hd);
 			}
 		}
