@@ -9,7 +9,7 @@ namespace CalroRen
     /// </summary>
     public abstract class GridAxis
     {
-        private string				t = null;
+        private string				t = "";
         public string Text
         {
             get {return t;}
@@ -448,7 +448,7 @@ namespace CalroRen
         {
             string[] ay = {"Name", "Value", "Description"};
             // Data is assigned directly, so these three headings are fixed, Min, Max and Steps are
-            // never used, and Text stays null.
+            // never used, and Text stays empty.
             this.Data = ay;
         }
     }

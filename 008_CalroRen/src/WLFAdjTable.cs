@@ -258,9 +258,9 @@ namespace CalroRen
             i = this.xAxis.Count;
             j = this.yAxis.Count;
 			ushort bytesNeeded = this.ecuDT.BytesNeeded;
-			// Unlike GetECUValue, this index is not flipped by row and does not add Offset, so it
-			// is relative to the table start with row 0 first.
-			int index = row*i*bytesNeeded+col*bytesNeeded;
+			// Unlike GetECUValue, this index is not flipped by row: it counts from the table's
+			// Offset with row 0 first.
+			int index = row*i*bytesNeeded+col*bytesNeeded+Offset;
 
             for(int n=0;n<buffer.Length;n++)
 				buffer[buffer.Length-n-1] = map[index+n];

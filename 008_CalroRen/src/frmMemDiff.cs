@@ -580,8 +580,8 @@ namespace CalroRen
 							// shown but never compared.
 							if( v1 != v2 )
 							{
-								// Calc offset (column then row)
-								int offSet = wa.GetOffset(y, x);
+								// Calc offset (row then column, each counted from 1)
+								int offSet = wa.GetOffset(y + 1, x + 1);
 
 								// Sub-items must follow the column order: Folder, Name, Offset,
 								// left and right converted, then left and right raw.
