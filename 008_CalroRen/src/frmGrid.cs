@@ -1201,8 +1201,8 @@ namespace CalroRen
 
 		/// <summary>
 		/// Saves the current bytes of rectangle r1..r2 by c1..c2 as undo data, in the same 32-byte
-		/// pieces OptimizeSend writes. Each row is pushed as its own transaction, so Ctrl+Z undoes
-		/// one row per press.
+		/// pieces OptimizeSend writes. The rows go in one transaction, so one Ctrl+Z undoes the
+		/// whole change.
 		/// </summary>
 		private void AddUndoTransaction(WolfAdjustable wa, int r1, int c1, int r2, int c2)
 		{
@@ -1241,8 +1241,8 @@ namespace CalroRen
 					Array.Copy(replica, replica.Length - index, temp, 0, temp.Length);
 					trans.Add(offset, temp);
 				}
-				undoStack.Push(trans);
 			}
+			undoStack.Push(trans);
 		}
 
 		/// <summary>
@@ -1500,7 +1500,7 @@ namespace CalroRen
 				case TraceState.TRACE_HOLD:
 					ts = TraceState.TRACE_OFF;
 					Main.TraceOff();
-					ScrollOn = true;
+					ScrollOn = false;
 					Debug.WriteLine("Refresh Grid");
 					RefreshGrid(true);
 					break;

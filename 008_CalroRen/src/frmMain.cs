@@ -361,6 +361,7 @@ namespace CalroRen
 			this.sbpOnline.Width = 60;
 			this.sbpECU.Width = 70;
 			this.sbpRTD.Width = 40;
+			this.sbpVersion.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
 			this.sbpVersion.Width = 160;
 			this.sbpAddress.Width = 220;
 			this.sbpAxis.Width = 90;
@@ -414,7 +415,7 @@ namespace CalroRen
 		public WolfTreeNode currentFolder
 		{
 			get { return wtnCurrent; }
-			set { wtnCurrent = value; }
+			set { wtnCurrent = value; setAxisStatusText(); }
 		}
 
 		public frmGrid DataViewForm
