@@ -561,6 +561,7 @@ namespace GALDALOR.Instruments.Knob
             if (this._mouseControlStyle == GALDALOR.Instruments.Common.MouseControlStyle.Global)
             {
                 this._dial.Value = this._knobScale.MinValue + (((this._knobScale.MaxValue - this._knobScale.MinValue) / ((double) (stopAngle - startAngle))) * (angleFromPoint - startAngle));
+                this.FireTurn(new EventArgs());
             }
             else if (this._mouseControlStyle == GALDALOR.Instruments.Common.MouseControlStyle.Local)
             {
@@ -574,6 +575,7 @@ namespace GALDALOR.Instruments.Knob
                 {
                     this._dial.Value -= this._dial.SnapIncrement;
                 }
+                this.FireTurn(new EventArgs());
             }
             // Records the base that later moves and the release measure from.
             this._startAngle = angleFromPoint;

@@ -190,7 +190,7 @@ namespace CalroRen
         private Button btnRestore;
         internal class SizeLocation
         {
-            private Point loc;
+            internal Point loc;
             private Size sz;
 
             public SizeLocation(Size sz, Point loc)
@@ -2474,7 +2474,8 @@ namespace CalroRen
         }
 
         /// <summary>
-        /// Moves controls in proportion to the form's growth and leaves their sizes unchanged.
+        /// Moves controls from their recorded locations in proportion to the form's growth and
+        /// leaves their sizes unchanged.
         /// OnLoad must have run first, or startSize is empty and the ratios divide by zero.
         /// </summary>
         public void OnSize()
@@ -2490,7 +2491,8 @@ namespace CalroRen
             {
                 // Every key is a Control, because RecurseControls only adds controls.
                 c = ide.Key as Control;
-                c.Location = new Point((int)((double)c.Location.X * wScale), (int)((double)c.Location.Y * hScale));
+                Point loc = ((SizeLocation)ide.Value).loc;
+                c.Location = new Point((int)((double)loc.X * wScale), (int)((double)loc.Y * hScale));
             }
         }
     }

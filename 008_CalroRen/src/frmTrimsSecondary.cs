@@ -2268,7 +2268,7 @@ namespace CalroRen
 		/// <summary>
 		/// Moves every control recorded at load by the ratio of the form's current size to its
 		/// load-time size. Only Location changes; control sizes are left alone. The base is each
-		/// control's current Location, not the recorded one. Before OnLoad, startSize is zero, so
+		/// control's recorded Location. Before OnLoad, startSize is zero, so
 		/// both factors come out infinite or NaN.
 		/// </summary>
 		public void OnSize()
@@ -2281,7 +2281,7 @@ namespace CalroRen
 
 			foreach ( Control c in htSizeLocation.Keys)
 			{
-				System.Drawing.Point p = c.Location;
+				System.Drawing.Point p = ((SizeLocation)htSizeLocation[c]).loc;
 				// The cast truncates toward zero. For example, 56 * 1.1 = 61.6 becomes 61.
 				p.X= (int)(p.X*factorWidth);
 				p.Y= (int)(p.Y*factorHeight);
@@ -2296,7 +2296,7 @@ namespace CalroRen
 		internal class SizeLocation
 		{
 			System.Drawing.Size sz;
-			System.Drawing.Point loc;
+			internal System.Drawing.Point loc;
 
 			public SizeLocation(System.Drawing.Size sz, System.Drawing.Point loc)
 			{
