@@ -7,6 +7,8 @@
  *   CALROREN_ECU_RAM      RAM image file, read again on each RAM request (live data)
  *   CALROREN_ECU_VERSION  version sent in the information reply, "5.10" -> 05 10
  *   CALROREN_ECU_TEXT     board text sent in the information reply
+ *   CALROREN_ECU_NEWDATA  new data items file, read again on each new data request and sent as
+ *                         it stands; unset, the list is empty (one byte 0)
  *   CALROREN_ECU_CMD_PING, _PING_RETURN, _CMD_SENDID, _CMD_READRAM, _CMD_READEEP,
  *   _CMD_WRITEEEP, _CMD_NEWDATA   command bytes ("0x50"), defaults as in CalroRen's tapp file
  */
@@ -31,6 +33,7 @@ static unsigned char s_ram[IMAGE_SIZE];
 static unsigned char s_info[INFO_SIZE];
 static char s_eepromPath[4096];
 static char s_ramPath[4096];
+static char s_newDataPath[4096];
 static unsigned char s_frame[4 + 256];
 static size_t s_have;
 
@@ -70,6 +73,7 @@ int ecu_open(void)
 		return 0;
 	snprintf(s_eepromPath, sizeof s_eepromPath, "%s", eeprom);
 	snprintf(s_ramPath, sizeof s_ramPath, "%s", setting("RAM", ""));
+	snprintf(s_newDataPath, sizeof s_newDataPath, "%s", setting("NEWDATA", ""));
 	for (i = 0; i < COMMANDS; i++)
 	{
 		const char *s = setting(s_cmdNames[i], NULL);
@@ -124,6 +128,26 @@ static void send_image(const unsigned char *image, unsigned int addr, size_t len
 	serial_reply(out, len);
 }
 
+/* Sends the new data items file's bytes (as many as the PC reads in one go), or an empty list. */
+static void send_new_data(void)
+{
+	unsigned char out[2048];
+	FILE *f = s_newDataPath[0] != 0 ? fopen(s_newDataPath, "rb") : NULL;
+	size_t len = 0;
+
+	if (f != NULL)
+	{
+		len = fread(out, 1, sizeof out, f);
+		fclose(f);
+	}
+	if (len == 0)
+	{
+		out[0] = 0;	/* an empty list: no new data items */
+		len = 1;
+	}
+	serial_reply(out, len);
+}
+
 /* Answers the whole frame in s_frame. */
 static void answer(void)
 {
@@ -136,10 +160,7 @@ static void answer(void)
 	else if (c == s_cmd[SENDID])
 		serial_reply(s_info, INFO_SIZE);
 	else if (c == s_cmd[NEWDATA])
-	{
-		b = 0;	/* an empty list: no new data items */
-		serial_reply(&b, 1);
-	}
+		send_new_data();
 	else if (c == s_cmd[READEEP])
 		send_image(s_eeprom, addr, len);
 	else if (c == s_cmd[READRAM])
