@@ -42,6 +42,10 @@ namespace CalroRen
 		private string		    strName		 = "";
 		private string		    strEncName   = "";
 		private RTDValues	    rtdVals		 = new RTDValues();
+		/// <summary>
+		/// Set once the clipping message has been shown; later values are clipped without it.
+		/// </summary>
+		private bool			bClipShown	 = false;
 
 		private Hashtable Tables
 		{
@@ -453,12 +457,14 @@ namespace CalroRen
 						try
 						{
 							// Convert.ToByte throws above 255. The catch below clamps the value to
-							// 255 after showing a message.
+							// 255, showing a message the first time only.
 							bValue	= Convert.ToByte(uiCount);
 						}
 						catch
 						{
-							MessageBox.Show("An Error Occured while trying to Scale a Value. The Raw Value was " + uiCount + " for " + ti.Name + ". Further Values will be clipped");
+							if (!bClipShown)
+								MessageBox.Show("An Error Occured while trying to Scale a Value. The Raw Value was " + uiCount + " for " + ti.Name + ". Further Values will be clipped");
+							bClipShown = true;
 							if (uiCount < 0)
 								uiCount = 0;
 							if (uiCount > 255)
