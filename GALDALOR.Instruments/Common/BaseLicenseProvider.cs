@@ -10,11 +10,12 @@ namespace GALDALOR.Instruments.Common
 	public class BaseLicenseProvider : LicenseProvider
 	{
 		/// <summary>
-		/// Refuses every request: throws LicenseException when allowExceptions, else returns null.
+		/// Refuses every request: throws LicenseException (for the type alone when there is no
+		/// instance) when allowExceptions, else returns null.
 		/// </summary>
 		public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
 		{
-			if (allowExceptions) throw new LicenseException(type, instance);
+			if (allowExceptions) throw instance == null ? new LicenseException(type) : new LicenseException(type, instance);
 			return null;
 		}
 	}

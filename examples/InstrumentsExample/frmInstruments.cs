@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using GALDALOR.Instruments.Common;
 using GALDALOR.Instruments.Knob;
@@ -46,22 +45,11 @@ namespace InstrumentsExample
 		private System.Windows.Forms.Timer timer1;
 		private System.ComponentModel.IContainer components;
 
-		/// <summary>
-		/// The knob's digital display. Its constructor is internal and no control draws it, so it
-		/// is made here by reflection and drawn over the knob in the knob's Paint event.
-		/// </summary>
-		private DigitalDisplay m_digitalDisplay;
 		private int m_step = 2;
 
 		public frmInstruments()
 		{
 			InitializeComponent();
-			m_digitalDisplay = (DigitalDisplay)Activator.CreateInstance(typeof(DigitalDisplay), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { null }, null);
-			m_digitalDisplay.Visible = true;
-			m_digitalDisplay.Decimals = 1;
-			m_digitalDisplay.Color = Color.Yellow;
-			m_digitalDisplay.Font = new Font("Arial", 11F, FontStyle.Bold, GraphicsUnit.Pixel);
-			m_digitalDisplay.Position = new PointFF(75F, 75F);
 			trackBar1_ValueChanged(this, EventArgs.Empty);
 		}
 
@@ -182,7 +170,6 @@ namespace InstrumentsExample
 			this.knob1.Name = "knob1";
 			this.knob1.Scales.Add(this.knobScale1);
 			this.knob1.Size = new System.Drawing.Size(150, 150);
-			this.knob1.Paint += new System.Windows.Forms.PaintEventHandler(this.knob1_Paint);
 			// 
 			// knobScale1
 			// 
@@ -438,12 +425,6 @@ namespace InstrumentsExample
 			if (trackBar1.Value + m_step > trackBar1.Maximum || trackBar1.Value + m_step < trackBar1.Minimum)
 				m_step = -m_step;
 			trackBar1.Value += m_step;
-		}
-
-		private void knob1_Paint(object sender, PaintEventArgs e)
-		{
-			typeof(DigitalDisplay).GetMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(Graphics), typeof(double) }, null)
-				.Invoke(m_digitalDisplay, new object[] { e.Graphics, dial1.Value });
 		}
 	}
 }

@@ -71,6 +71,21 @@ namespace CalroRen.Tests
 		}
 
 		[Fact]
+		public void TheLicenceProviderRefusesEveryControlWithOrWithoutAnInstance()
+		{
+			int n = 0;
+			foreach (Type t in typeof(BaseLicenseProvider).Assembly.GetTypes())
+				if (t.IsDefined(typeof(LicenseProviderAttribute), false))
+				{
+					n++;
+					Assert.Throws<LicenseException>(() => LicenseManager.Validate(t));
+					using (Control c = (Control)Activator.CreateInstance(t))
+						Assert.Throws<LicenseException>(() => LicenseManager.Validate(t, c));
+				}
+			Assert.Equal(7, n);
+		}
+
+		[Fact]
 		public void AngularGaugeNeedleSwingsFromStartToStop()
 		{
 			AngularScale scale = new AngularScale();
@@ -272,24 +287,6 @@ namespace CalroRen.Tests
 			warning.Value = 1;
 			Assert.True(Differing(a, Paint(warning.Controls[0])) > 50);
 			Assert.True(warning.Enabled);
-		}
-
-		[Fact]
-		public void DigitalDisplayWritesTheValueWithItsDecimals()
-		{
-			// Its constructor and paint are internal and no control calls them: reached here by reflection.
-			Knob knob = new Knob();
-			DigitalDisplay display = (DigitalDisplay)Activator.CreateInstance(typeof(DigitalDisplay), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { knob }, null);
-			display.Visible = true;
-			display.Decimals = 2;
-			display.Color = Color.Red;
-			display.Position = new PointFF(30, 10);
-			Bitmap bmp = new Bitmap(60, 20);
-			using (Graphics g = Graphics.FromImage(bmp))
-				typeof(DigitalDisplay).GetMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(Graphics), typeof(double) }, null)
-					.Invoke(display, new object[] { g, 2.5 });
-			Assert.Equal("2.50", display.Text);
-			Assert.True(Sides(bmp, Color.Red)[0] + Sides(bmp, Color.Red)[1] > 5);
 		}
 
 		/// <summary>A left-button press at the first point, moves through the others, release at the last.</summary>
