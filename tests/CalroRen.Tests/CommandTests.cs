@@ -149,13 +149,15 @@ namespace CalroRen.Tests
 		}
 
 		[Fact]
-		public void CompareShowsTheOneItemThatDiffers()
+		public void CompareShowsTheItemAndTheTableCellThatDiffer()
 		{
 			s.Run(() =>
 			{
 				Assert.True(s.WaitForMap());
 				byte[] other = (byte[])Main.MAP.Clone();
 				other[0x4D2A] = 1;
+				// Cranking Fuel (one row of 2-byte cells at 0x1280): its fourth cell.
+				other[0x1286 + 1] = 1;
 				Ui.Files.Enqueue(MapFile(other));
 				ListView lv = null;
 				OnNextForm(f =>
@@ -167,21 +169,25 @@ namespace CalroRen.Tests
 					Click(f, "btnDone");
 				});
 				Menu("mnuCompare");
-				Assert.Equal(1, lv.Items.Count);
-				Assert.Equal("Calibration Trims", lv.Items[0].SubItems[1].Text);
+				Assert.Equal(new[] { "Calibration Trims/19754", "Cranking Fuel/4742" },
+					lv.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "/" + i.SubItems[2].Text).OrderBy(t => t));
 				// Compare reads the switch folder's point and hysteresis through its input's type.
 				Assert.Empty(Ui.Messages);
 			});
 		}
 
 		[Fact]
-		public void VerifyListsTheOutOfRangeValue()
+		public void VerifyListsTheOutOfRangeValues()
 		{
 			s.Run(() =>
 			{
 				Assert.True(s.WaitForMap());
-				// Datalog On Start is No (0) or Yes (1).
+				// Datalog On Start is No (0) or Yes (1), Calibration Trims Off (0) or On (1).
 				Main.MAP[0x4DA5] = 5;
+				Main.MAP[0x4D2A] = 5;
+				// A Cranking Fuel cell of 5000 (limit 4095), a Secondary Fuel Map cell of 9000 (8191).
+				Main.MAP[0x128A] = 0x13; Main.MAP[0x128B] = 0x88;
+				Main.MAP[0x3600] = 0x23; Main.MAP[0x3601] = 0x28;
 				Ui.Answer = DialogResult.Yes;
 				ListView lv = null;
 				OnNextForm(f =>
@@ -191,8 +197,8 @@ namespace CalroRen.Tests
 				});
 				Menu("mnuVerify");
 				Assert.Contains(Ui.Messages, m => m.Contains("corrupt values"));
-				Assert.Equal(1, lv.Items.Count);
-				Assert.Contains(lv.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>(), si => si.Text == "Datalog On Start");
+				Assert.Equal(new[] { "Calibration Trims", "Cranking Fuel", "Datalog On Start", "Secondary Fuel Map" },
+					lv.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(t => t));
 			});
 		}
 
@@ -218,6 +224,14 @@ namespace CalroRen.Tests
 				File.WriteAllBytes(s.Ram, new byte[] { 0x00, 0xC0 });
 				Assert.True(Ui.WaitFor(() => led.Value == 3000));
 				Assert.Equal(3.0, Get<GALDALOR.Instruments.AGauge.Needle>(dash, "RPM_needle1").Value);
+				// Idle output (RAM 10) and boost valve duty (RAM 24) of 128 counts read about 50 %.
+				byte[] ram = new byte[32];
+				ram[10] = ram[24] = 128;
+				File.WriteAllBytes(s.Ram, ram);
+				GALDALOR.Instruments.NumericLed.NumericLed boost = Get<GALDALOR.Instruments.NumericLed.NumericLed>(dash, "BoostPWM_numericLed1");
+				Assert.True(Ui.WaitFor(() => boost.Value > 40));
+				Assert.Equal(50.2, boost.Value, 1);
+				Assert.Equal(50.2, Get<GALDALOR.Instruments.NumericLed.NumericLed>(dash, "Idle_numericLed1").Value);
 				Assert.Empty(Ui.Messages);
 			});
 		}

@@ -109,12 +109,13 @@ namespace CalroRen.Tests
 			{
 				Assert.True(s.WaitForMap());
 				DatalogClass dlc = Field<DatalogClass>("datalog");
-				// 1000 rpm (raw 64 of 15.625) and 57.5 % load (raw 128), then 3000 rpm.
+				// 1000 rpm (raw 64 of 15.625) and 57.5 % load (raw 128), then 5750 rpm (raw 368, more
+				// than a byte holds: clipped to 255 in the scaled series, with one message).
 				SetRam(0, 0x00, 0x40, 0x80);
 				Ui.WaitFor(() => false, 300);
 				Menu("&Record");
 				Assert.True(Ui.WaitFor(() => dlc.LogCount >= 6));
-				SetRam(0, 0x00, 0xC0);
+				SetRam(0, 0x01, 0x70);
 				int n = dlc.LogCount;
 				Assert.True(Ui.WaitFor(() => dlc.LogCount >= n + 6));
 				Ui.Files.Enqueue(csv);
@@ -131,8 +132,8 @@ namespace CalroRen.Tests
 				ChartDataSeries cds = chart1.ChartGroups[0].ChartData.SeriesList[0];
 				Assert.Equal((long.Parse(area0.Last().Split(',')[0]) - long.Parse(lines[2])) / 1e7, (double)cds.X[rpm.Count - 1], 1e-4);
 				Assert.Equal(1000.0, rpm.First());
-				Assert.Equal(3000.0, rpm.Last());
-				Assert.True(rpm.All(v => v == 1000.0 || v == 3000.0));
+				Assert.Equal(5750.0, rpm.Last());
+				Assert.True(rpm.All(v => v == 1000.0 || v == 5750.0));
 				Assert.All(Ys(chart1, 1), v => Assert.Equal(57.5, v));
 				// End on the log's scroll bar brings the charts to the last sample.
 				int rows = lines.Length - 5;
@@ -142,7 +143,7 @@ namespace CalroRen.Tests
 				double x0 = 0, y = 0;
 				chart1.ChartGroups[0].CoordToDataCoord(chart1.ChartArea.PlotArea.Location.X, chart1.ChartArea.PlotArea.Location.Y, ref x0, ref y);
 				Assert.True((double)cds.X[0] < x0);
-				Assert.Empty(Ui.Messages);
+				Assert.Equal(new[] { "An Error Occured while trying to Scale a Value. The Raw Value was 368 for Engine Speed. Further Values will be clipped" }, Ui.Messages);
 			});
 		}
 

@@ -31,7 +31,7 @@ namespace CalroRen.Tests
 			return fp;
 		}
 
-		static WolfTreeNode Folder(TreeNodeCollection nodes, string name)
+		internal static WolfTreeNode Folder(TreeNodeCollection nodes, string name)
 		{
 			foreach (WolfTreeNode n in nodes)
 			{

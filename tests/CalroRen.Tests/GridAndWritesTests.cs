@@ -119,6 +119,80 @@ namespace CalroRen.Tests
 			});
 		}
 
+		/// <summary>
+		/// Types text into the selection's cursor cell and ends the edit, as the user's Enter does.
+		/// </summary>
+		private static void Type(C1FlexGrid fg, string text)
+		{
+			Key(fg, "OnKeyPress", new KeyPressEventArgs(text[0]));
+			fg.Editor.Text = text;
+			fg.FinishEditing(false);
+		}
+
+		/// <summary>
+		/// Waits until the ECU image holds the map on screen, as the user waits between changes.
+		/// </summary>
+		private bool EcuFollows()
+		{
+			return Ui.WaitFor(() => System.Linq.Enumerable.SequenceEqual(System.IO.File.ReadAllBytes(s.Eeprom), Main.MAP));
+		}
+
+		[Fact]
+		public void EachCtrlZUndoesOneWholeChange()
+		{
+			s.Run(() =>
+			{
+				Assert.True(s.WaitForMap());
+				C1FlexGrid fg = Main.DataViewForm.fgMain;
+				WolfAdjustable wa = ((WolfTreeNode)fg.Tag).FirstAdjustable;
+				byte[] start = (byte[])Main.MAP.Clone();
+				// One cell, then a block of two rows by two columns.
+				fg.Select(1, 5);
+				Type(fg, "2.5");
+				Assert.True(EcuFollows());
+				byte[] afterOne = (byte[])Main.MAP.Clone();
+				fg.Select(2, 1);
+				Press(fg, Keys.Down | Keys.Shift);
+				Press(fg, Keys.Right | Keys.Shift);
+				Type(fg, "3");
+				Assert.NotEqual(afterOne[wa.GetOffset(3, 2)], Main.MAP[wa.GetOffset(3, 2)]);
+				Assert.True(EcuFollows());
+				Press(fg, Keys.Z | Keys.Control);
+				Assert.Equal(afterOne, Main.MAP);
+				Assert.True(EcuFollows());
+				Press(fg, Keys.Z | Keys.Control);
+				Assert.Equal(start, Main.MAP);
+				Assert.True(EcuFollows());
+				Assert.Empty(Ui.Messages);
+			});
+		}
+
+		[Fact]
+		public void AfterTraceOnHoldAndOffAClickedCellStaysSelected()
+		{
+			s.Run(() =>
+			{
+				Assert.True(s.WaitForMap());
+				Assert.True(Ui.WaitFor(() => Get<StatusBarPanel>(Main, "sbpRTD").Text == "RTD"));
+				C1FlexGrid fg = Main.DataViewForm.fgMain;
+				StatusBarPanel trace = Get<StatusBarPanel>(Main, "sbpTrace");
+				Press(fg, Keys.T, 't');
+				Assert.Equal("Trace", trace.Text);
+				// While tracing, the live samples take the cursor to their cell.
+				fg.Select(1, 5);
+				Assert.True(Ui.WaitFor(() => fg.Row != 1 || fg.Col != 5));
+				Press(fg, Keys.T, 't');
+				Press(fg, Keys.T, 't');
+				Assert.Null(fg.Editor);
+				fg.Select(1, 5);
+				string status = Get<StatusBarPanel>(Main, "sbpStatus").Text;
+				// Samples go on arriving (the status bar's spinner turns).
+				Assert.True(Ui.WaitFor(() => Get<StatusBarPanel>(Main, "sbpStatus").Text != status));
+				Ui.WaitFor(() => false, 500);
+				Assert.Equal(new[] { 1, 5 }, new[] { fg.Row, fg.Col });
+			});
+		}
+
 		[Fact]
 		public void RemainingWritesBarFollowsTheWritesOfAMapSentToTheEcu()
 		{

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using CalroRen;
 using Xunit;
@@ -79,6 +82,8 @@ namespace CalroRen.Tests
 				byte before = Main.MAP[0x4D20];
 				// A drag from the top of the knob round to its right turns it clockwise.
 				Session.Mouse(knob, "OnMouseDown", knob.Width / 2, knob.Height / 4);
+				// The press writes its own value; the hand moves on once that has gone to the ECU.
+				Ui.WaitFor(() => false, 500);
 				Session.Mouse(knob, "OnMouseMove", knob.Width * 3 / 4, knob.Height / 2);
 				Session.Mouse(knob, "OnMouseUp", knob.Width * 3 / 4, knob.Height / 2);
 				Assert.NotEqual(before, Main.MAP[0x4D20]);
@@ -124,6 +129,164 @@ namespace CalroRen.Tests
 				Assert.NotEqual(before, Main.DataViewForm.fgMain[1, 1]);
 				Assert.NotEqual(0, Main.MAP[0x1010 + 0]);
 			});
+		}
+
+		private WolfTreeNode Folder(string text)
+		{
+			return FolderPersonalityTests.Folder(Main.Tree.Nodes, text);
+		}
+
+		/// <summary>
+		/// Selects Fuel Trims and returns its knob form once shown.
+		/// </summary>
+		private Form FuelTrims()
+		{
+			Main.Tree.SelectedNode = Folder("Fuel Trims");
+			Form trims = null;
+			Assert.True(Ui.WaitFor(() => (trims = Session.FindForm(Main, "frmTrims")) != null && trims.Visible));
+			Ui.WaitFor(() => false, 300);
+			return trims;
+		}
+
+		private IEnumerable<WolfTreeNode> AllFolders(TreeNodeCollection nodes)
+		{
+			foreach (WolfTreeNode n in nodes)
+			{
+				yield return n;
+				foreach (WolfTreeNode m in AllFolders(n.Nodes))
+					yield return m;
+			}
+		}
+
+		[Fact]
+		public void EveryFolderOpensAndATableCornerShowsItsAxisCaptions()
+		{
+			Run(() =>
+			{
+				Assert.True(WaitForMap());
+				foreach (WolfTreeNode n in AllFolders(Main.Tree.Nodes).ToList())
+				{
+					Main.Tree.SelectedNode = n;
+					Application.DoEvents();
+					Assert.False(Main.IsDisposed, n.Text);
+				}
+				// Their y axes have no caption: the corner shows the x axis's alone.
+				foreach (string name in new[] { "Lambda Target", "Boost Target", "Lambda 1 AFR", "Lambda 2 AFR", "Aux Input Curve", "Integer Scale" })
+				{
+					Main.Tree.SelectedNode = Folder(name);
+					WolfAdjustable wa = Main.currentFolder.FirstAdjustable;
+					Assert.Equal(name, wa.Name);
+					Assert.Equal(wa.xAxis.Text, Main.DataViewForm.fgMain[0, 0]);
+					Assert.True(Main.GraphViewForm.Visible, name);
+				}
+			});
+		}
+
+		[Fact]
+		public void AChoicePickedInAnItemListReachesTheEcu()
+		{
+			Run(() =>
+			{
+				Assert.True(WaitForMap());
+				Main.Tree.SelectedNode = Folder("Fuel Settings");
+				C1.Win.C1FlexGrid.C1FlexGrid fg = Main.DataViewForm.fgMain;
+				// Load Sensing (0x4D3E), the second row, offers its choices by name.
+				Assert.Equal("Load Sensing", fg[2, 0]);
+				Assert.Equal("MAF", fg[2, 1]);
+				fg.Select(2, 1);
+				typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fg, new object[] { new KeyEventArgs(Keys.F2) });
+				ComboBox cb = Assert.IsType<ComboBox>(fg.Editor);
+				Assert.Equal(new[] { "MAF", "MAP", "TPos" }, cb.Items.Cast<string>());
+				cb.Text = "TPos";
+				fg.FinishEditing(false);
+				Assert.Equal("TPos", fg[2, 1]);
+				Assert.Equal(2, Main.MAP[0x4D3E]);
+				Assert.True(Ui.WaitFor(() => File.ReadAllBytes(Eeprom)[0x4D3E] == 2));
+				Assert.Empty(Ui.Messages);
+			});
+		}
+
+		[Fact]
+		public void AClickOnAKnobWritesItsValueAndCaption()
+		{
+			Run(() =>
+			{
+				Assert.True(WaitForMap());
+				Form trims = FuelTrims();
+				GALDALOR.Instruments.Knob.Knob knob = (GALDALOR.Instruments.Knob.Knob)trims.GetType().GetField("knobFTLL", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(trims);
+				// A press and release right of the centre, without a move, turns the dial there.
+				Session.Mouse(knob, "OnMouseDown", knob.Width * 3 / 4, knob.Height / 2);
+				Session.Mouse(knob, "OnMouseUp", knob.Width * 3 / 4, knob.Height / 2);
+				Assert.NotEqual(0, Main.MAP[0x4D20]);
+				Assert.Equal(Main.DataViewForm.fgMain[1, 1], knob.Captions[0].Text);
+				Assert.NotEqual("0.0", knob.Captions[0].Text);
+				Assert.True(Ui.WaitFor(() => File.ReadAllBytes(Eeprom)[0x4D20] == Main.MAP[0x4D20]));
+			});
+		}
+
+		[Fact]
+		public void GrowingTheWindowAndShrinkingItBackRestoresTheKnobFormLayout()
+		{
+			Run(() =>
+			{
+				Assert.True(WaitForMap());
+				Form trims = FuelTrims();
+				List<Control> controls = new List<Control>();
+				foreach (Control c in trims.Controls)
+				{
+					controls.Add(c);
+					controls.AddRange(c.Controls.Cast<Control>());
+				}
+				List<Point> start = controls.Select(c => c.Location).ToList();
+				Size size = Main.Size;
+				Main.Size = new Size(size.Width + 200, size.Height + 150);
+				Ui.WaitFor(() => false, 200);
+				Assert.NotEqual(start, controls.Select(c => c.Location).ToList());
+				Main.Size = new Size(size.Width + 100, size.Height + 50);
+				Main.Size = size;
+				Ui.WaitFor(() => false, 200);
+				Assert.Equal(start, controls.Select(c => c.Location).ToList());
+			});
+		}
+
+		[Fact]
+		public void ItemsANewerEcuReportsJoinTheTreeOrForm251()
+		{
+			string list = Path.Combine(Dir, "newdata.bin");
+			byte[] map = File.ReadAllBytes(Eeprom);
+			map[0x5000] = 42;
+			File.WriteAllBytes(Eeprom, map);
+			// Count, then folder id, type, elements, address, x, y, r and the name: a bInteger (12)
+			// in Fuel Settings, a type-251 item, and one for a folder that does not exist.
+			List<byte> b = new List<byte> { 3 };
+			b.AddRange(new byte[] { 0x01, 0x20, 12, 0, 1, 0x50, 0x00, 1, 0, 0 }.Concat(Encoding.ASCII.GetBytes("Extra Setting\0")));
+			b.AddRange(new byte[] { 0x01, 0x20, 251, 0, 1, 0x50, 0x01, 1, 0, 0 }.Concat(Encoding.ASCII.GetBytes("Special\0")));
+			b.AddRange(new byte[] { 0x77, 0x77, 12, 0, 1, 0x50, 0x02, 1, 0, 0 }.Concat(Encoding.ASCII.GetBytes("Lost\0")));
+			File.WriteAllBytes(list, b.ToArray());
+			// A version that sorts after the tapp's 5.10 makes the program ask for new items.
+			Environment.SetEnvironmentVariable("CALROREN_ECU_VERSION", "5.11");
+			Environment.SetEnvironmentVariable("CALROREN_ECU_NEWDATA", list);
+			try
+			{
+				Run(() =>
+				{
+					Assert.True(WaitForMap());
+					Form251 f = null;
+					Assert.True(Ui.WaitFor(() => (f = Application.OpenForms.OfType<Form251>().FirstOrDefault()) != null));
+					Assert.Equal(new[] { "Special" }, f.List.Items.Cast<string>());
+					Assert.True(Ui.WaitForMessage("'Lost' was retrieved from the ECU with a FolderID of 30583 This is an unrecognized folder"));
+					Main.Tree.SelectedNode = Folder("Fuel Settings");
+					C1.Win.C1FlexGrid.C1FlexGrid fg = Main.DataViewForm.fgMain;
+					int row = Enumerable.Range(1, fg.Rows.Count - 1).First(r => (string)fg[r, 0] == "Extra Setting*");
+					Assert.Equal("42", fg[row, 1]);
+					f.Close();
+				});
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("CALROREN_ECU_VERSION", null);
+				Environment.SetEnvironmentVariable("CALROREN_ECU_NEWDATA", null);
+			}
 		}
 
 		[Fact]
