@@ -98,13 +98,7 @@ namespace CalroRen.Tests
 			Run(() =>
 			{
 				Assert.True(WaitForMap());
-				WolfTreeNode folder = null;
-				foreach (WolfTreeNode top in Main.Tree.Nodes)
-					foreach (WolfTreeNode n in top.Nodes)
-						foreach (WolfTreeNode m in n.Nodes)
-							if (m.Text == "Engine Temp Fuel Correction")
-								folder = m;
-				Main.Tree.SelectedNode = folder;
+				Main.Tree.SelectedNode = Folder("Engine Temp Fuel Correction");
 				Ui.WaitFor(() => false, 300);
 				Control chart = (Control)typeof(frmGraph).GetField("chart2D", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Main.GraphViewForm);
 				Assert.True(chart.Visible);
