@@ -11,15 +11,15 @@ namespace CalroRen
 	public class ReadWriteWorker
 	{
         /// <summary>
-        /// The backing stack and list are static, so every ReadWriteWorker shares them. The
-        /// synchronized wrappers let the UI thread push edits while the worker thread pops them.
+        /// The backing queue and list are static, so every ReadWriteWorker shares them. The
+        /// synchronized wrappers let the UI thread queue edits while the worker thread takes them.
         /// </summary>
-        private static Stack s								= new Stack();
+        private static Queue s								= new Queue();
         private static ArrayList ara                        = new ArrayList();
         /// <summary>
-        /// Edits are taken last in, first out, so the newest queued edit is sent first.
+        /// Edits are taken first in, first out, so the newest queued edit is sent last.
         /// </summary>
-        private Stack todoStack			                    = Stack.Synchronized(s);
+        private Queue todoStack			                    = Queue.Synchronized(s);
         private ArrayList absList                           = ArrayList.Synchronized(ara);
         private IxtaRioComms wolfComms						= new IxtaRioComms();
 
@@ -187,7 +187,7 @@ namespace CalroRen
         public void AddToQueue(ushort offset, byte[] data, bool fromUndo)
         {
             ECUUpdate du = new ECUUpdate(offset, data);
-            this.todoStack.Push(du);
+            this.todoStack.Enqueue(du);
         }
 
         //sent from PlayBack WhenOnline selection
@@ -500,11 +500,11 @@ namespace CalroRen
 						// All queued edits are written before each runtime read.
 						while (todoStack.Count != 0)
 						{
-							ECUUpdate du = (ECUUpdate)todoStack.Pop();
+							ECUUpdate du = (ECUUpdate)todoStack.Dequeue();
                             // This event is raised without a null check, so a handler must be
                             // attached before edits are queued. It runs on the worker thread.
                             RemainingWrites(todoStack.Count); //invoked synchronously
-                            // A nonzero return means the write failed. Clearing the stack drops
+                            // A nonzero return means the write failed. Clearing the queue drops
                             // every remaining edit and ends this loop.
                             if (wolfComms.sendECUData(du.m_offset,du.m_data)!=0)
 							{
@@ -590,7 +590,7 @@ namespace CalroRen
                         // are dropped rather than retried.
                         while (todoStack.Count != 0)
                         {
-                            ECUUpdate du = (ECUUpdate)todoStack.Pop();
+                            ECUUpdate du = (ECUUpdate)todoStack.Dequeue();
                             RemainingWrites(todoStack.Count);
                             if (wolfComms.sendECUData(du.m_offset, du.m_data) != 0)
                             {
@@ -641,15 +641,15 @@ namespace CalroRen
 
                         SendUIMessage("Runtime Halted",true);
                         bool ctr = wolfComms.Ping();
-                        // A failed write is pushed back and retried at once, so this loop ends
+                        // A failed write stays at the head and is retried at once, so this loop ends
                         // only when every write succeeds or the ping above failed.
                         while (todoStack.Count != 0)
                             if (ctr)
                             {
-                                ECUUpdate du = (ECUUpdate)todoStack.Pop();
-                                RemainingWrites(todoStack.Count);
-                                if (wolfComms.sendECUData(du.m_offset, du.m_data) != 0)
-                                    todoStack.Push(du);
+                                ECUUpdate du = (ECUUpdate)todoStack.Peek();
+                                RemainingWrites(todoStack.Count - 1);
+                                if (wolfComms.sendECUData(du.m_offset, du.m_data) == 0)
+                                    todoStack.Dequeue();
                             }
                             else
                             {

@@ -80,14 +80,23 @@ namespace CalroRen.Tests
 				Control knob = (Control)trims.GetType().GetField("knobFTLL", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(trims);
 				Ui.WaitFor(() => false, 300);
 				byte before = Main.MAP[0x4D20];
-				// A drag from the top of the knob round to its right turns it clockwise.
+				// A fast drag from the top of the knob round to its right turns it clockwise: the
+				// press and each move write the offset before the worker's next pass.
 				Session.Mouse(knob, "OnMouseDown", knob.Width / 2, knob.Height / 4);
-				// The press writes its own value; the hand moves on once that has gone to the ECU.
-				Ui.WaitFor(() => false, 500);
+				Session.Mouse(knob, "OnMouseMove", knob.Width * 5 / 8, knob.Height * 3 / 10);
+				Session.Mouse(knob, "OnMouseMove", knob.Width * 7 / 10, knob.Height * 3 / 8);
 				Session.Mouse(knob, "OnMouseMove", knob.Width * 3 / 4, knob.Height / 2);
 				Session.Mouse(knob, "OnMouseUp", knob.Width * 3 / 4, knob.Height / 2);
 				Assert.NotEqual(before, Main.MAP[0x4D20]);
 				Assert.True(Ui.WaitFor(() => File.ReadAllBytes(Eeprom)[0x4D20] == Main.MAP[0x4D20]));
+				// Two turns of the status bar's spinner later every write has been sent.
+				StatusBarPanel status = (StatusBarPanel)typeof(frmMain).GetField("sbpStatus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Main);
+				for (int i = 0; i < 2; i++)
+				{
+					string text = status.Text;
+					Assert.True(Ui.WaitFor(() => status.Text != text));
+				}
+				Assert.Equal(Main.MAP[0x4D20], File.ReadAllBytes(Eeprom)[0x4D20]);
 				Assert.Empty(Ui.Messages);
 			});
 		}
