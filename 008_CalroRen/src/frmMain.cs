@@ -696,7 +696,7 @@ namespace CalroRen
 		public void setAxisStatusText()
 		{
 			WolfAdjustable wa = (wtnCurrent == null || wtnCurrent.AdjustableItems.Count == 0) ? null : wtnCurrent.FirstAdjustable;
-			if (wa == null || wa.xAxis == null)
+			if (wa == null || wa.xAxis == null || wa.xAxis.AxisRatio == 0)
 				sbpAxis.Text = "";
 			else
 				sbpAxis.Text = "X 1:" + wa.xAxis.AxisRatio.ToString() + (wa.yAxis == null ? "" : " Y 1:" + wa.yAxis.AxisRatio.ToString());

@@ -100,6 +100,7 @@ namespace CalroRen.Tests
 					Assert.Equal(zero, before.GetPixel(x2, h / 3).ToArgb());
 					Assert.Equal(zero, before.GetPixel(x3, h / 3).ToArgb());
 					// The RPM axis goes from 1:1 to 1:2: columns 2, 4, ... hidden, the last kept.
+					Assert.Equal("X 1:1 Y 1:1", Get<StatusBarPanel>(Main, "sbpAxis").Text);
 					Press(fg, Keys.X, 'x');
 					Assert.Null(fg.Editor);
 					Assert.Equal("X 1:2 Y 1:1", Get<StatusBarPanel>(Main, "sbpAxis").Text);
@@ -116,6 +117,9 @@ namespace CalroRen.Tests
 					Press(fg, Keys.Left);
 					Assert.Equal(1, fg.Col);
 				}
+				// A list's x axis has no ratio: the panel is empty.
+				Main.Tree.SelectedNode = FolderPersonalityTests.Folder(Main.Tree.Nodes, "Fuel Settings");
+				Assert.Equal("", Get<StatusBarPanel>(Main, "sbpAxis").Text);
 			});
 		}
 
