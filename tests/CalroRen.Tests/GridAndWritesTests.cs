@@ -212,13 +212,19 @@ namespace CalroRen.Tests
 				Form remaining = Get<Form>(Main, "remaining");
 				Label num = Get<Label>(remaining, "lblNum");
 				Control bar = Get<Control>(remaining, "pbRemaining");
-				int left = -1, end = -1;
+				int left = -1, end = -1, max = 0;
 				// Screen to ECU queues the map in 2048 writes of 32 bytes. They drain within one
 				// pump of messages here, so the bar is read as the dialog's count changes (the bar
-				// still one write behind), once a quarter of the writes is left.
+				// still one write behind), once a quarter of the writes is left. The worker may start
+				// before all are queued: the bar's maximum is the highest count shown since the last
+				// 0, plus one.
 				num.TextChanged += (o, e) =>
 				{
-					if (end >= 0 || !remaining.Visible || (left = int.Parse(num.Text)) > 2048 / 4)
+					if (end >= 0)
+						return;
+					int n = int.Parse(num.Text);
+					max = n == 0 ? 0 : Math.Max(max, n + 1);
+					if (!remaining.Visible || n == 0 || (left = n) > 2048 / 4)
 						return;
 					// The bar's right end on its top row, above the caption.
 					using (Bitmap bmp = Draw(bar))
@@ -230,7 +236,7 @@ namespace CalroRen.Tests
 				Assert.True(Ui.WaitFor(() => end >= 0 && !remaining.Visible));
 				// Inside the 1-pixel edge and the 1-pixel offset.
 				int full = bar.Width - 4;
-				Assert.InRange(end + 1 - 2, full * (2048 - left) / 2048 - 2, full * (2048 - left) / 2048 + 2);
+				Assert.InRange(end + 1 - 2, full * (max - left) / max - 2, full * (max - left) / max + 2);
 				Assert.Equal("0", num.Text);
 			});
 		}
