@@ -18,7 +18,7 @@ namespace GALDALOR.Instruments.AGauge
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		private AGaugeDesigner()
+		public AGaugeDesigner()
 		{
 		}
 
