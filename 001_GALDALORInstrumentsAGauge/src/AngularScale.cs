@@ -236,6 +236,8 @@ namespace GALDALOR.Instruments.AGauge
 		double IScale.GetValueFromPoint(PointF point)
 		{
 			float angle = ((IScale)this).GetAngleFromPoint(point);
+			while (angle < System.Math.Min(_startangle, _stopangle))
+				angle += 360;
 			return ((IScale)this).GetValueFromAngle(angle);
 		}
 
