@@ -185,7 +185,9 @@ namespace GALDALOR.Instruments.Knob
                 _clip = value;
                 // Reassigning through the Value setter applies the new clip, and the current snap,
                 // to the stored value straight away.
+                int latch = _isValueNegative;
                 Value = _value;
+                if (latch != 2) _isValueNegative = latch;
                 DynamicUpdate();
             }
         }
@@ -231,7 +233,7 @@ namespace GALDALOR.Instruments.Knob
             get { return _snap; }
             // Reassigning Value re-rounds the stored value as soon as snapping is switched on.
             // Turning it off does not restore the earlier unrounded value.
-            set { _snap = value; Value = _value; DynamicUpdate(); }
+            set { _snap = value; int latch = _isValueNegative; Value = _value; if (latch != 2) _isValueNegative = latch; DynamicUpdate(); }
         }
 
         [Description(
@@ -459,8 +461,8 @@ namespace GALDALOR.Instruments.Knob
     public class DigitalDisplay : Caption
     {
         /// <summary>
-        /// _format is only built in the Decimals setter. The constructor does not set it, so it
-        /// stays null until Decimals is assigned.
+        /// _format is built in the Decimals setter, and ResetProperties sets it to match the
+        /// default of zero decimals.
         /// </summary>
         string _format;
         int _decimals;
@@ -478,6 +480,7 @@ namespace GALDALOR.Instruments.Knob
         {
             _visible = false;
             _decimals = 0;
+            _format = "0";
         }
 
         [DescriptionAttribute("The number of decimal places used to display the digital display.")]
