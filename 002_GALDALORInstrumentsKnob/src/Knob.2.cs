@@ -60,6 +60,7 @@ namespace GALDALOR.Instruments.Knob {
             info.AddValue("MaxValue", _maxValue, 10.0);
             info.AddValue("MinValue", _minValue, 0.0);
             info.AddValue("Visible", _visible, true);
+            info.AddValue("LogScale", _logScale, false);
             info.AddValue("Direction", _direction, RotationDirectionEnum.Clockwise);
             info.AddValue("StopAngle", _stopAngle, 140.0f);
             info.AddValue("StartAngle", _startAngle, 220.0f);
@@ -74,6 +75,7 @@ namespace GALDALOR.Instruments.Knob {
             info.GetValue("MaxValue", ref _maxValue, 10.0);
             info.GetValue("MinValue", ref _minValue, 0.0);
             info.GetValue("Visible", ref _visible, true);
+            info.GetValue("LogScale", ref _logScale, false);
             _direction = (RotationDirectionEnum)info.GetValue("Direction", _direction, RotationDirectionEnum.Clockwise);
             info.GetValue("StopAngle", ref _stopAngle, 140.0f);
             info.GetValue("StartAngle", ref _startAngle, 220.0f);
@@ -392,6 +394,7 @@ namespace GALDALOR.Instruments.Knob {
         }
         double IScale.GetValueFromPoint(PointF point) {
             float a = ((IScale)this).GetAngleFromPoint(point);
+            if (a < System.Math.Min(_startangle, _stopangle)) a += 360.0f;
             return ((IScale)this).GetValueFromAngle(a);
         }
         /// <summary>
