@@ -11,7 +11,7 @@ namespace GALDALOR.Instruments.LGauge
 		/// </summary>
 		private bool dragging = false;
 	
-		private LGaugeDesigner(){}
+		public LGaugeDesigner(){}
 
 		protected override void OnMouseDragBegin(int x, int y)
 		{
