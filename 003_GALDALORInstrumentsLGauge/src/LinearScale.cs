@@ -72,6 +72,7 @@ public class LinearScale : BaseCollectionObject, IScale, IFlashTrackInfo, ITrack
     protected override void ReadXML(XMLPersist info) {
         string name = "";
         info.GetValue("Name", ref name, "Scale");
+        _name = name;
         info.GetValue("MaxValue", ref _maxValue, 10.0);
         info.GetValue("MinValue", ref _minValue, 0.0);
         info.GetValue("LogScale", ref _logScale, false);
@@ -305,6 +306,9 @@ public class LinearScale : BaseCollectionObject, IScale, IFlashTrackInfo, ITrack
             height = 1.0;
 
         _range = _maxValue - _minValue;
+        // Equal limits would give a zero range and step, so a span of 1.0 is used as for log limits.
+        if (_range == 0.0)
+            _range = 1.0;
         // Step size is one pixel's worth of value. For example, a range of 10 over a 200 pixel
         // track gives 0.05 per pixel.
         _horizontalQuantizeValue = _range / width;
