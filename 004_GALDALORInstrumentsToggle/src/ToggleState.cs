@@ -31,8 +31,9 @@ namespace GALDALOR.Instruments.Toggle
 					lbox.Items.Add("[none]");
 
 					ic =((IUsesImages)((IBaseObject)context.Instance).GetBaseControl()).Images;
-					foreach(IBaseObject obj in ic)
-						lbox.Items.Add(((ImageObject)obj).Name);
+					if (ic != null)
+						foreach(IBaseObject obj in ic)
+							lbox.Items.Add(((ImageObject)obj).Name);
 			
 
 					ImageWrapper iw = ((ToggleState)context.Instance)._background.BackPicture;
@@ -42,14 +43,16 @@ namespace GALDALOR.Instruments.Toggle
 					{
 						string str = iw.Index;
 						// The first image is at list row 1 because row 0 is "[none]". If the name
-						// is not found, the row ends one past the last image.
-						lbox.SelectedIndex = 1;
-						foreach(ImageObject obj in ic)
-						{
-							if (obj.Name == str)
-								break;
-							lbox.SelectedIndex++;
-						}
+						// is not found, row 0 is selected.
+						int row = 1;
+						if (ic != null)
+							foreach(ImageObject obj in ic)
+							{
+								if (obj.Name == str)
+									break;
+								row++;
+							}
+						lbox.SelectedIndex = row < lbox.Items.Count ? row : 0;
 					}
 
 					edSvc.DropDownControl(lbox);
