@@ -850,7 +850,7 @@ namespace GALDALOR.Instruments.LGauge
 	{
 		protected override void PostFilterProperties(System.Collections.IDictionary Properties)
 		{
-			base.PostFilterAttributes(Properties);
+			base.PostFilterProperties(Properties);
 			string[] DesignerHides = 
 				{
 					"BackColor","Font","BackgroundImage", "ForeColor",
