@@ -131,7 +131,7 @@ namespace GALDALOR.Instruments.LGauge
         /// <summary>
         /// Gets or sets the value of the needle
         /// </summary>
-        [Category("Appearance"), Description("The value of the needle."), DefaultValue(0.0), Editor(typeof(FlashTrackBarValueEditor), typeof(UITypeEditor)), Bindable(true)]
+        [Category("Appearance"), Description("The value of the needle."), DefaultValue(67.0), Editor(typeof(FlashTrackBarValueEditor), typeof(UITypeEditor)), Bindable(true)]
         public double Value
         {
             get
@@ -140,6 +140,7 @@ namespace GALDALOR.Instruments.LGauge
             }
             set
             {
+                bool wasComplete = this._filler.StopValue >= this._scale.MaxValue;
                 this._needle.Value = value;
                 if (this._type == ProgressBarType.Percent)
                 {
@@ -153,6 +154,10 @@ namespace GALDALOR.Instruments.LGauge
                 }
 
                 UpdateShowText();
+                if (!wasComplete && this._filler.StopValue >= this._scale.MaxValue)
+                {
+                    this.FireComplete();
+                }
 
             }
         }
