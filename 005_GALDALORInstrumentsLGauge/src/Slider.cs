@@ -127,7 +127,7 @@ namespace GALDALOR.Instruments.LGauge
         /// <summary>
         /// Gets or sets the value of the needle.
         /// </summary>
-        [DefaultValue(0.0)]
+        [DefaultValue(5.0)]
         [Category("Appearance"), Description("The slider value."), Editor(typeof(FlashTrackBarValueEditor), typeof(UITypeEditor)), Bindable(true)]
         public double Value
         {
