@@ -198,9 +198,9 @@ namespace GALDALOR.Instruments.LGauge
 					_needle.Value = value;
 				}
 
-				// Both bands are set to the new maximum, which also fills the tank to the top.
-				// This holds only while the needle is at that maximum.
-				_leftBand.StopValue = _rightBand.StopValue = value;
+				// The empty band spans to the new maximum and the filled band stops at the needle.
+				_rightBand.StopValue = value;
+				_leftBand.StopValue = _needle.Value;
 
 				_scale.MaxValue = value;
 				UpdateShowText();
