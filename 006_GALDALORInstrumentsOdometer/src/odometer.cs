@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.ComponentModel.Design;
@@ -341,13 +342,13 @@ namespace GALDALOR.Instruments.Odometer {
             // box.
             double temp = (double)_value + Math.Pow(0.1f,Convert.ToDouble(Decimals + 2));
             temp = temp * Math.Pow(10, Convert.ToDouble(Decimals));
-            string[] split1 = temp.ToString().Split(sep);
+            string[] split1 = temp.ToString(CultureInfo.InvariantCulture).Split(sep);
             
             if( split1.Length > 1){
                  // The fraction left after scaling, times the cell height u, is how many pixels
                  // the rightmost digit is shifted up; a fraction of 0.5 slides it halfway toward
                  // the next digit.
-                 m = Convert.ToDouble("." + split1[1]) * u;
+                 m = Convert.ToDouble("." + split1[1], CultureInfo.InvariantCulture) * u;
             }else{
                 m = 0.0;
             }
@@ -373,19 +374,19 @@ namespace GALDALOR.Instruments.Odometer {
                 // Rounding to four places trims binary noise such as 0.1999999 before the text is
                 // split, which would otherwise yield the wrong digit.
                 digit = Math.Round(digit,4);
-                // Splitting on '.' assumes ToString uses a period as the decimal separator; under
-                // a culture with a comma the split finds one part and every box falls back to "0".
-                string[] split2 = digit.ToString().Split(sep);
+                // Splitting on '.' relies on ToString using the invariant culture, whose decimal
+                // separator is always a period.
+                string[] split2 = digit.ToString(CultureInfo.InvariantCulture).Split(sep);
 
                 double next = 0.0;
                 if( split2.Length > 1){
-                    double prenext = Convert.ToDouble("." + split2[1]) * 10;
-                    string[] split3 = prenext.ToString().Split(sep);
+                    double prenext = Convert.ToDouble("." + split2[1], CultureInfo.InvariantCulture) * 10;
+                    string[] split3 = prenext.ToString(CultureInfo.InvariantCulture).Split(sep);
 
                     num = split3[0].ToString();
 
                     if(split3.Length > 1){
-                        next = Convert.ToDouble( "." + split3[1] );
+                        next = Convert.ToDouble( "." + split3[1], CultureInfo.InvariantCulture );
                     }
 
                 }else{
