@@ -53,12 +53,11 @@ namespace GALDALOR.Instruments.Toggle
         #endregion
 
         /// <summary>
-        /// Passes through to the inner toggle. The declared default is false, but
-        /// InitializeComponent sets true, so the designer sees the starting value as non-default
-        /// and serializes it.
+        /// Passes through to the inner toggle. The declared default is true, matching the value
+        /// InitializeComponent sets, so the designer serializes only a changed value.
         /// </summary>
         [
-        DefaultValue(false),
+        DefaultValue(true),
         Category("Appearance"),
         Description("The value indicating whether antialiasing will be applied.")
         ]
