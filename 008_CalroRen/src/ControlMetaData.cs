@@ -816,7 +816,7 @@ namespace CalroRen {
          // reading back the stored word.
          high = inval;
 
-         obj = (ushort)inval;
+         obj = (ushort)(short)inval;
          return high.ToString("f", SpecificNumberInfo);
       }
       public override string Increment(ref ushort val, bool bShift) {
