@@ -331,14 +331,16 @@ namespace CalroRen
 			{
 				System.Threading.Thread.Sleep(20);
 				Byte data = 0;
-				// This is an assignment, not a comparison. bOk stays true after a successful read
-				// even if the byte is wrong, so the false result is set by the else branch only
-				// through strPingErr.
+				// This is an assignment, not a comparison. bOk is true after a successful read
+				// and is cleared again when the byte is wrong.
 				if (bOk = ReadByte(ref data))
 					if  (data == m_Current.ECU_RESPONSE_PING)
 						bOk = true;
 					else
+					{
+						bOk = false;
 						strPingErr = "Bad Ping Response " + data.ToString();
+					}
 				else
 					strPingErr = "Read Byte Failed";
 			}
@@ -373,20 +375,20 @@ namespace CalroRen
 
 		/// <summary>
 		/// Keeps polling until data.Length bytes arrive or 250000 reads have been made. Each read
-		/// asks for a full buffer, so the count must stay at or below 65535 for Convert.ToUInt16.
-		/// The return value is m_lasterr, which keeps any earlier error because it is not reset
-		/// here.
+		/// asks for the remaining space, so the count must stay at or below 65535 for Convert.ToUInt16.
+		/// The return value is m_lasterr, which is cleared at the start of each call.
 		/// </summary>
 		public long ReadData(ref Byte[] data, out uint total)
 		{
 			int retries = 250000;
+			m_lasterr = 0;
 			total = 0;
 			uint read = 0;
 			Byte[] chunk = new Byte[data.Length];
 
             while (retries > 0 && total < data.Length)
 			{
-				if(!Win32Com.ReadFile(m_hFile, chunk, Convert.ToUInt16(chunk.Length), out read, System.IntPtr.Zero))
+				if(!Win32Com.ReadFile(m_hFile, chunk, Convert.ToUInt16(data.Length - total), out read, System.IntPtr.Zero))
 				{
 					m_lasterr = Convert.ToUInt16(Marshal.GetLastWin32Error());
 					break;
@@ -407,6 +409,7 @@ namespace CalroRen
 
 		public long SendData(Byte[] data, out uint sent)
 		{
+			m_lasterr = 0;
 			if (!Win32Com.WriteFile(m_hFile, data, Convert.ToUInt32(data.Length), out sent, System.IntPtr.Zero))
 				m_lasterr = Convert.ToUInt16(Marshal.GetLastWin32Error());
 			return m_lasterr;
