@@ -94,8 +94,9 @@ namespace CalroRen
 
         /// <summary>
         /// The type codes must match the numbering the unit sends. Index max_data_type (53) is
-        /// bText, and 250 to 252 are special codes. Header codes missing from these tables make the
-        /// lookups in the constructor throw.
+        /// bText, and 250 to 252 are special codes. Axis codes missing from these tables make the
+        /// lookups in the constructor throw; missing type codes give no type name, which
+        /// frmControlView reports.
         /// </summary>
         private void LoadHashTables()
         {
@@ -238,7 +239,7 @@ namespace CalroRen
                     htyAxis[(int)y].ToString(),
                     r,
                     sName,
-                    htECUDataTypes[(int)dt].ToString());
+                    (string)htECUDataTypes[(int)dt]);
 
                 if (ndi.strDataType == "type250") b250 = true;
                 if (ndi.strDataType == "type251") b251 = true;
