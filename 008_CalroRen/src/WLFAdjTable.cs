@@ -560,6 +560,7 @@ namespace CalroRen
                         m  = (uint)ecuValues16[x , y];
                         m += (uint)((bShift)? 16:1); 
                         if(m>8191)m=8191;
+                        changed = (m != ecuValues16[x , y]);
                         ecuValues16[x , y] = (ushort)m;
                         double d = m*0.00390672689537297;
                         strValue = String.Format("{0:0.00}",d);
@@ -568,6 +569,7 @@ namespace CalroRen
                     {   
                         usValue		= ecuValues16[x , y];		
                         strValue 	= ecuDT.Increment(ref usValue,bShift);
+                        changed = (usValue != ecuValues16[x , y]);
                         ecuValues16[x , y] = usValue;		
                     }
                     break;
@@ -1017,10 +1019,10 @@ namespace CalroRen
                     break;
                 default:
                     // Text is written as one byte per character from the front, zero-padded to the
-                    // field width; characters past the width would overrun buf.
+                    // field width; characters past the width are dropped.
                     for(int i=0;i<ecuDT.BytesNeeded;i++)buf[i] = 0;
                     char[] cc = ecuString.ToCharArray();
-                    for(int i=0;i<cc.Length;i++)
+                    for(int i=0;i<cc.Length && i<buf.Length;i++)
                         buf[i] = System.Convert.ToByte(cc[i]);
                     break;
             }
@@ -1041,12 +1043,11 @@ namespace CalroRen
 	
         public System.Data.DataTable CreateSimpleTable(WolfTreeNode wtn, byte[] currentMap)
         {
-            // FirstAdjustable is read before the empty check, so the folder must have at least one
-            // adjustable for that call to succeed.
-            bool isRTD = wtn.FirstAdjustable.IsRTD;
-            
+            // FirstAdjustable is read after the empty check, so an empty folder returns null.
             if(wtn.AdjustableItems.Count==0)
                 return null;
+            
+            bool isRTD = wtn.FirstAdjustable.IsRTD;
             
             DataColumn column;
 	        if(!isRTD)
