@@ -354,7 +354,7 @@ using Microsoft.Win32;
 					lRet = false;
 				}
 				else
-					lok = true;
+					lok = lRet;
 			} // If File Exists
 			else
 			{
