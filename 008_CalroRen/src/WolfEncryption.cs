@@ -46,7 +46,7 @@ namespace CalroRen
             CryptoStream cryptostreamDecr = new CryptoStream(fsread, desdecrypt, CryptoStreamMode.Read);
             StreamWriter fsDecrypted = new StreamWriter(strOut);
 
-            fsDecrypted.Write(new StreamReader(cryptostreamDecr).ReadToEnd());
+            cryptostreamDecr.CopyTo(fsDecrypted.BaseStream);
             fsDecrypted.Flush();
             fsDecrypted.Close();
         }
