@@ -416,15 +416,26 @@ namespace CalroRen
             if (saveFileDialog.ShowDialog() == DialogResult.OK) 
             {
        
-                FileStream fs = File.Open(saveFileDialog.FileName, FileMode.Create);
-                BinaryWriter bw = new BinaryWriter(fs);
-                ASCIIEncoding encoder = new ASCIIEncoding();
-                byte[] bType = encoder.GetBytes (strHeader);
+                FileStream fs = null;
+                try
+                {
+                    fs = File.Open(saveFileDialog.FileName, FileMode.Create);
+                    BinaryWriter bw = new BinaryWriter(fs);
+                    ASCIIEncoding encoder = new ASCIIEncoding();
+                    byte[] bType = encoder.GetBytes (strHeader);
 
-                bw.Write(bType);
-                bw.Write(map);
-
-                fs.Close();
+                    bw.Write(bType);
+                    bw.Write(map);
+                }
+                catch (Exception ex)
+                {
+                    strErr = ex.Message;
+                }
+                finally
+                {
+                    if (fs != null)
+                        fs.Close();
+                }
             }
         }
     }
