@@ -141,7 +141,7 @@ namespace CalroRen
 			public bool ContainsMultiInput() {
 				bool found = false;
 				
-				for(int i=0;i<AdjustableItems.Count-1;i++) {
+				for(int i=0;i<AdjustableItems.Count;i++) {
 					if(found == false) {
 						if(AdjustableItems[i].ECUDataType is bMultiInputVariable) 
 							found = true;
@@ -205,7 +205,7 @@ namespace CalroRen
 				bool ret = false;
 				bool found = false;
 				WolfDataType Save = null;
-				for(int i=0;i<AdjustableItems.Count-1;i++) {
+				for(int i=0;i<AdjustableItems.Count;i++) {
 					if(found == false) {
 						if(AdjustableItems[i].ECUDataType is bMultiInputVariable) {
 							Save = AdjustableItems[i].GetAssociatedDataType(map);
