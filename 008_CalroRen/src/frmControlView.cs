@@ -443,9 +443,9 @@ namespace CalroRen
 					}
 					else if(wa.IsTable)
 					{
-						// The upper bound is inclusive. Offset 100, Size 16 and BytesNeeded 2
-						// match offsets 100 through 132.
-						if(off>=wa.Offset && off<=wa.Offset+wa.Size * wa.ECUDataType.BytesNeeded)
+						// The upper bound is exclusive. Offset 100, Size 16 and BytesNeeded 2
+						// match offsets 100 through 131.
+						if(off>=wa.Offset && off<wa.Offset+wa.Size * wa.ECUDataType.BytesNeeded)
 						{
 							wtn=n;
 							break;
