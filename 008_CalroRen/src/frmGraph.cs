@@ -366,9 +366,9 @@ namespace CalroRen
 			// Setup the Labels the Best we can.
 			for (int v=0; v < 32; v++)
 			{
-				// Level v sits at v/32 of the data type's span, measured from zero. A span of 64
-				// gives levels 0, 2, 4 … 62.
-				double dt = (v * (d/32));
+				// Level v sits at v/32 of the data type's span, measured from its minimum. A span of
+				// 64 from a minimum of 0 gives levels 0, 2, 4 … 62.
+				double dt = wa.ECUDataType.MinValue + (v * (d/32));
 				// Create a new Contour Level;
 				chart3D.ChartGroups[0].Contour.Levels.Add(dt);
 			}
@@ -378,7 +378,7 @@ namespace CalroRen
 			{
 				// This loop uses the same formula as the level loop, so style x lines up with
 				// level x. It must run after the levels are added, because Levels[x] has to exist.
-				double dt = (x * (d/32));
+				double dt = wa.ECUDataType.MinValue + (x * (d/32));
 				C1.Win.C1Chart3D.Chart3DContourStyle fuelStyle = new C1.Win.C1Chart3D.Chart3DContourStyle();
 				fuelStyle.FillColor = Grid.deriveCellColour(dt.ToString(), wa.ECUDataType.MinValue, wa.ECUDataType.MaxValue );
 				chart3D.ChartGroups[0].Contour.Levels[x].Style = fuelStyle;
