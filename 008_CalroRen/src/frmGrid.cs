@@ -574,13 +574,12 @@ namespace CalroRen
 							case TraceState.TRACE_ON:
 								greyCell(wtn.CurrentRow, wtn.CurrentCol);
 								int y1, y2, x1, x2;
-								// The ends are sorted on each axis before the line is drawn, so
-								// the line always runs from the top-left end to the bottom-right
-								// end.
-								y1 = (wtn.CurrentRow < wtn.LastRow) ? wtn.CurrentRow : wtn.LastRow;
-								y2 = (wtn.CurrentRow < wtn.LastRow) ? wtn.LastRow : wtn.CurrentRow;
-								x1 = (wtn.CurrentCol < wtn.LastCol) ? wtn.CurrentCol : wtn.LastCol;
-								x2 = (wtn.CurrentCol < wtn.LastCol) ? wtn.LastCol : wtn.CurrentCol;
+								// The line runs from the previous cell to the current cell, in
+								// whichever direction the live cell moved.
+								y1 = wtn.LastRow;
+								y2 = wtn.CurrentRow;
+								x1 = wtn.LastCol;
+								x2 = wtn.CurrentCol;
 								InterpolateLine(wtn, x1, y1, x2, y2);
 								break;
 						}
