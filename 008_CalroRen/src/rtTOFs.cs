@@ -11,7 +11,7 @@ namespace CalroRen
 			rawValue = RawValue(readArea);
 			// Each count is 65536 ticks of 8 microseconds, which is about 0.524 seconds. A raw
 			// value of 2 reads as 1.
-			return rawValue*65536*8/1000000.0;
+			return (double)rawValue*65536*8/1000000.0;
 		}
 		public override string FormattedValue(byte[] readArea, ref uint rawValue)
 		{
