@@ -8,7 +8,7 @@ namespace GALDALOR.Instruments.Knob
     {
         private bool _dragging = false;
     
-        private KnobDesigner()
+        public KnobDesigner()
         {
         }
     
