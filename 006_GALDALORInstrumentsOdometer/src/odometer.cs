@@ -471,7 +471,7 @@ namespace GALDALOR.Instruments.Odometer {
         /// control does not use them.
         /// </summary>
         protected override void PostFilterProperties(System.Collections.IDictionary Properties) {
-            base.PostFilterAttributes(Properties);
+            base.PostFilterProperties(Properties);
 
             string[] keep = { 
                 "BackColor", 
