@@ -68,7 +68,7 @@ namespace GALDALOR.Instruments.LGauge
         /// <summary>
         /// Gets or sets the value of the needle.
         /// </summary>
-        [Category("Appearance"), Description("The value of the needle."), DefaultValue(0.0), Editor(typeof(FlashTrackBarValueEditor), typeof(UITypeEditor)), Bindable(true)]
+        [Category("Appearance"), Description("The value of the needle."), DefaultValue(5.0), Editor(typeof(FlashTrackBarValueEditor), typeof(UITypeEditor)), Bindable(true)]
         public new double Value
         {
             get

@@ -167,7 +167,7 @@ namespace GALDALOR.Instruments.LGauge
 		Description("The value of the tank control.")
 		]
 		[Editor(typeof(FlashTrackBarValueEditor), typeof(System.Drawing.Design.UITypeEditor))]
-		[DefaultValue(0d)]
+		[DefaultValue(5d)]
 		public double Value {
 			get { return _needle.Value; }
 			set { 
