@@ -787,9 +787,9 @@ namespace CalroRen {
          return FormatValue(outValue);
       }
       public override string FormatValue(ushort val) {
-         // The product is taken in int before the division. For example, 1908 * 524288 =
-         // 1,000,341,504 µs, which is 1000.34 s.
-         return (val * 65536 * 8 / 1000000.0).ToString("f", SpecificNumberInfo);
+         // The product is taken in double, as an int product wraps from 4096 on. For example,
+         // 1908 * 524288 = 1,000,341,504 µs, which is 1000.34 s.
+         return (val * 65536.0 * 8 / 1000000.0).ToString("f", SpecificNumberInfo);
       }
    }
    /// <summary>
