@@ -86,6 +86,15 @@ namespace CalroRen.Tests
 				Menu("mnuOpen");
 				Assert.Equal(saved, Main.MAP);
 				Assert.Equal("1.00", Main.DataViewForm.fgMain[1, 1]);
+
+				// A file another program holds open is not written over: the error is shown.
+				using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
+				{
+					Ui.Files.Enqueue(file);
+					OnNextForm(f => Click(f, "btnOK"));
+					Menu("mnuSave");
+					Assert.True(Ui.WaitForMessage("Sharing violation"));
+				}
 			});
 		}
 

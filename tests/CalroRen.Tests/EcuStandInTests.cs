@@ -68,6 +68,13 @@ namespace CalroRen.Tests
 
 			Connect();
 			Assert.True(m_Comms.Ping());
+
+			// A device that answers the ping with another byte is not the ECU.
+			m_Comms.CloseComms();
+			m_Comms.Params.ECU_RESPONSE_PING = 0x55;
+			Assert.True(m_Comms.OpenComms());
+			Assert.False(m_Comms.Ping());
+			Assert.Equal("Bad Ping Response 170", m_Comms.PingErr);
 		}
 
 		[Fact]

@@ -260,11 +260,13 @@ namespace CalroRen.Tests
 			map[0x5000] = 42;
 			File.WriteAllBytes(Eeprom, map);
 			// Count, then folder id, type, elements, address, x, y, r and the name: a bInteger (12)
-			// in Fuel Settings, a type-251 item, and one for a folder that does not exist.
-			List<byte> b = new List<byte> { 3 };
+			// in Fuel Settings, a type-251 item, one for a folder that does not exist, and one of a
+			// type this program does not know.
+			List<byte> b = new List<byte> { 4 };
 			b.AddRange(new byte[] { 0x01, 0x20, 12, 0, 1, 0x50, 0x00, 1, 0, 0 }.Concat(Encoding.ASCII.GetBytes("Extra Setting\0")));
 			b.AddRange(new byte[] { 0x01, 0x20, 251, 0, 1, 0x50, 0x01, 1, 0, 0 }.Concat(Encoding.ASCII.GetBytes("Special\0")));
 			b.AddRange(new byte[] { 0x77, 0x77, 12, 0, 1, 0x50, 0x02, 1, 0, 0 }.Concat(Encoding.ASCII.GetBytes("Lost\0")));
+			b.AddRange(new byte[] { 0x01, 0x20, 100, 0, 1, 0x50, 0x03, 1, 0, 0 }.Concat(Encoding.ASCII.GetBytes("Mystery\0")));
 			File.WriteAllBytes(list, b.ToArray());
 			// A version that sorts after the tapp's 5.10 makes the program ask for new items.
 			Environment.SetEnvironmentVariable("CALROREN_ECU_VERSION", "5.11");

@@ -72,7 +72,9 @@ namespace CalroRen.Tests
 				{
 					object fd = Field(f, "owner");
 					((Control)Field(fd, "fileNameComboBox", typeof(FileDialog))).Text = Files.Dequeue();
-					((Button)Field(fd, "openSaveButton", typeof(FileDialog))).PerformClick();
+					// Posted, so that a message box the click opens (such as the overwrite question)
+					// is answered by a later tick.
+					f.BeginInvoke((Action)((Button)Field(fd, "openSaveButton", typeof(FileDialog))).PerformClick);
 				}
 				else if (f.Modal && OnForm != null)
 					OnForm(f);
