@@ -366,7 +366,7 @@ namespace GALDALOR.Instruments.Knob
             // circle, and the value is rewritten to match that end.
             if (position > stopAngle)
             {
-                if (Math.Abs((double) (stopAngle - position)) < Math.Abs((double) ((startAngle + 360f) - position)))
+                if (Math.Abs(stopAngle - position) < Math.Abs((startAngle + 360f) - position))
                 {
                     position = stopAngle;
                 }
@@ -378,7 +378,7 @@ namespace GALDALOR.Instruments.Knob
             }
             if (position < startAngle)
             {
-                if (Math.Abs((double) ((stopAngle - 360.0) - position)) < Math.Abs((double) (startAngle - position)))
+                if (Math.Abs((stopAngle - 360.0) - position) < Math.Abs(startAngle - position))
                 {
                     position = stopAngle;
                 }
@@ -411,7 +411,7 @@ namespace GALDALOR.Instruments.Knob
             if (this._mouseCapture)
             {
                 this._mouseCapture = false;
-                float angleFromPoint = ((IScale) this._knobScale).GetAngleFromPoint(new PointF((float) _mouseX, (float) _mouseY));
+                float angleFromPoint = ((IScale) this._knobScale).GetAngleFromPoint(new PointF(_mouseX, _mouseY));
                 float startAngle = this._knobScale.StartAngle;
                 float stopAngle = this._knobScale.StopAngle;
                 if (angleFromPoint < startAngle)
@@ -424,7 +424,7 @@ namespace GALDALOR.Instruments.Knob
                 }
                 if (angleFromPoint > stopAngle)
                 {
-                    if (Math.Abs((double) (stopAngle - angleFromPoint)) < Math.Abs((double) ((startAngle + 360f) - angleFromPoint)))
+                    if (Math.Abs(stopAngle - angleFromPoint) < Math.Abs((startAngle + 360f) - angleFromPoint))
                     {
                         angleFromPoint = stopAngle;
                     }
@@ -435,7 +435,7 @@ namespace GALDALOR.Instruments.Knob
                 }
                 if (angleFromPoint < startAngle)
                 {
-                    if (Math.Abs((double) ((stopAngle - 360.0) - angleFromPoint)) < Math.Abs((double) (startAngle - angleFromPoint)))
+                    if (Math.Abs((stopAngle - 360.0) - angleFromPoint) < Math.Abs(startAngle - angleFromPoint))
                     {
                         angleFromPoint = stopAngle;
                     }
@@ -452,7 +452,7 @@ namespace GALDALOR.Instruments.Knob
                 }
                 // The release is measured against the last move sample, and the same seam
                 // correction used while dragging applies here.
-                if (Math.Abs((double) (this._startAngle - angleFromPoint)) > 200.0)
+                if (Math.Abs(this._startAngle - angleFromPoint) > 200.0)
                 {
                     if (angleFromPoint > 0f)
                     {
@@ -467,11 +467,11 @@ namespace GALDALOR.Instruments.Knob
                 switch (this._knobScale.Direction)
                 {
                     case RotationDirectionEnum.CounterClockwise:
-                        this._dial.Value = this._startValue - (((this._knobScale.MaxValue - this._knobScale.MinValue) / ((double) (stopAngle - startAngle))) * num4);
+                        this._dial.Value = this._startValue - (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * num4);
                         break;
     
                     case RotationDirectionEnum.Clockwise:
-                        this._dial.Value = this._startValue + (((this._knobScale.MaxValue - this._knobScale.MinValue) / ((double) (stopAngle - startAngle))) * num4);
+                        this._dial.Value = this._startValue + (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * num4);
                         break;
                 }
                 // Change fires only on the release of a captured drag. A Local click never sets
@@ -489,7 +489,7 @@ namespace GALDALOR.Instruments.Knob
             double num = 10000.0;
             foreach (KnobScale scale in this._scales)
             {
-                float angleFromPoint = ((IScale) scale).GetAngleFromPoint(new PointF((float) _X, (float) _Y));
+                float angleFromPoint = ((IScale) scale).GetAngleFromPoint(new PointF(_X, _Y));
                 // The scale is assigned on every pass, so _knobScale ends as the last scale even
                 // when the chosen dial belongs to an earlier one.
                 this._knobScale = scale;
@@ -498,12 +498,12 @@ namespace GALDALOR.Instruments.Knob
                     if (dial.MouseControl)
                     {
                         double num3 = ((IScale) scale).GetPosition(dial.Value);
-                        double a = Math.Abs((double) (num3 - angleFromPoint));
+                        double a = Math.Abs(num3 - angleFromPoint);
                         // Differences over 180 degrees are measured the short way around the
                         // circle.
                         if (a > 180.0)
                         {
-                            a = Math.Abs((double) (a - 360.0));
+                            a = Math.Abs(a - 360.0);
                         }
                         if (a < num)
                         {
@@ -519,7 +519,7 @@ namespace GALDALOR.Instruments.Knob
         {
             this.SetSelectedObjects(_mouseX, _mouseY);
             this._mouseCapture = true;
-            float angleFromPoint = ((IScale) this._knobScale).GetAngleFromPoint(new PointF((float) _mouseX, (float) _mouseY));
+            float angleFromPoint = ((IScale) this._knobScale).GetAngleFromPoint(new PointF(_mouseX, _mouseY));
             float startAngle = this._knobScale.StartAngle;
             float stopAngle = this._knobScale.StopAngle;
             if (angleFromPoint < startAngle)
@@ -532,7 +532,7 @@ namespace GALDALOR.Instruments.Knob
             }
             if (angleFromPoint > stopAngle)
             {
-                if (Math.Abs((double) (stopAngle - angleFromPoint)) < Math.Abs((double) ((startAngle + 360f) - angleFromPoint)))
+                if (Math.Abs(stopAngle - angleFromPoint) < Math.Abs((startAngle + 360f) - angleFromPoint))
                 {
                     angleFromPoint = stopAngle;
                 }
@@ -543,7 +543,7 @@ namespace GALDALOR.Instruments.Knob
             }
             if (angleFromPoint < startAngle)
             {
-                if (Math.Abs((double) ((stopAngle - 360f) - angleFromPoint)) < Math.Abs((double) (startAngle - angleFromPoint)))
+                if (Math.Abs((stopAngle - 360f) - angleFromPoint) < Math.Abs(startAngle - angleFromPoint))
                 {
                     angleFromPoint = stopAngle;
                 }
@@ -560,7 +560,7 @@ namespace GALDALOR.Instruments.Knob
             // SnapIncrement toward the click and starts no drag.
             if (this._mouseControlStyle == GALDALOR.Instruments.Common.MouseControlStyle.Global)
             {
-                this._dial.Value = this._knobScale.MinValue + (((this._knobScale.MaxValue - this._knobScale.MinValue) / ((double) (stopAngle - startAngle))) * (angleFromPoint - startAngle));
+                this._dial.Value = this._knobScale.MinValue + (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * (angleFromPoint - startAngle));
                 this.FireTurn(new EventArgs());
             }
             else if (this._mouseControlStyle == GALDALOR.Instruments.Common.MouseControlStyle.Local)
@@ -586,7 +586,7 @@ namespace GALDALOR.Instruments.Knob
         {
             if (this._mouseCapture)
             {
-                float angleFromPoint = ((IScale) this._knobScale).GetAngleFromPoint(new PointF((float) _mouseX, (float) _mouseY));
+                float angleFromPoint = ((IScale) this._knobScale).GetAngleFromPoint(new PointF(_mouseX, _mouseY));
                 float startAngle = this._knobScale.StartAngle;
                 float stopAngle = this._knobScale.StopAngle;
                 if (angleFromPoint < startAngle)
@@ -605,11 +605,11 @@ namespace GALDALOR.Instruments.Knob
                 {
                     // A sweep within 2 degrees of a full turn is treated as continuous, so the
                     // angle wraps instead of being pinned to an end stop.
-                    if (Math.Abs((double) ((stopAngle - 360f) - startAngle)) < 2.0)
+                    if (Math.Abs((stopAngle - 360f) - startAngle) < 2.0)
                     {
                         angleFromPoint -= 360f;
                     }
-                    else if (Math.Abs((double) (stopAngle - angleFromPoint)) < Math.Abs((double) ((startAngle + 360f) - angleFromPoint)))
+                    else if (Math.Abs(stopAngle - angleFromPoint) < Math.Abs((startAngle + 360f) - angleFromPoint))
                     {
                         angleFromPoint = stopAngle;
                     }
@@ -620,11 +620,11 @@ namespace GALDALOR.Instruments.Knob
                 }
                 if (angleFromPoint < startAngle)
                 {
-                    if (Math.Abs((double) ((stopAngle - 360f) - startAngle)) < 2.0)
+                    if (Math.Abs((stopAngle - 360f) - startAngle) < 2.0)
                     {
                         angleFromPoint += 360f;
                     }
-                    else if (Math.Abs((double) ((stopAngle - 360.0) - angleFromPoint)) < Math.Abs((double) (startAngle - angleFromPoint)))
+                    else if (Math.Abs((stopAngle - 360.0) - angleFromPoint) < Math.Abs(startAngle - angleFromPoint))
                     {
                         angleFromPoint = stopAngle;
                     }
@@ -636,7 +636,7 @@ namespace GALDALOR.Instruments.Knob
                 // A jump of more than 200 degrees since the last sample is taken as crossing the
                 // 0/360 seam, so the angle is shifted one turn back toward the previous sample.
                 // Example: 350 to 5 gives a delta of -345; 5 becomes 365 and the delta is +15.
-                if (Math.Abs((double) (this._startAngle - angleFromPoint)) > 200.0)
+                if (Math.Abs(this._startAngle - angleFromPoint) > 200.0)
                 {
                     if (angleFromPoint > 0f)
                     {
@@ -657,18 +657,18 @@ namespace GALDALOR.Instruments.Knob
                         // Value per degree is the range over the swept angle. Example: a range of
                         // 0 to 100 over 270 degrees moves the value by 100/270 for each degree,
                         // about 0.37.
-                        this._dial.Value = this._startValue + (((this._knobScale.MaxValue - this._knobScale.MinValue) / ((double) (stopAngle - startAngle))) * num4);
+                        this._dial.Value = this._startValue + (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * num4);
                         break;
     
                     case RotationDirectionEnum.CounterClockwise:
-                        this._dial.Value = this._startValue - (((this._knobScale.MaxValue - this._knobScale.MinValue) / ((double) (stopAngle - startAngle))) * num4);
+                        this._dial.Value = this._startValue - (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * num4);
                         break;
                 }
                 // On a near-full-turn scale the value wraps around by one range; otherwise it is
                 // clamped to the scale limits.
                 if (this._dial.Value < this._knobScale.MinValue)
                 {
-                    if (Math.Abs((double) ((stopAngle - 360f) - startAngle)) < 2.0)
+                    if (Math.Abs((stopAngle - 360f) - startAngle) < 2.0)
                     {
                         this._dial.Value += this._knobScale.MaxValue - this._knobScale.MinValue;
                     }
@@ -679,7 +679,7 @@ namespace GALDALOR.Instruments.Knob
                 }
                 if (this._dial.Value > this._knobScale.MaxValue)
                 {
-                    if (Math.Abs((double) ((stopAngle - 360f) - startAngle)) < 2.0)
+                    if (Math.Abs((stopAngle - 360f) - startAngle) < 2.0)
                     {
                         this._dial.Value -= this._knobScale.MaxValue - this._knobScale.MinValue;
                     }
