@@ -285,7 +285,7 @@ namespace GALDALOR.Instruments.Knob
         protected override void InitializeComponent()
         {
             base.Name = "Knob";
-            base.Size = new System.Drawing.Size(0x7d, 0x7d);
+            base.Size = new System.Drawing.Size(125, 125);
         }
     
         protected override void OnMouseWheel(MouseEventArgs e)
@@ -295,8 +295,8 @@ namespace GALDALOR.Instruments.Knob
                 this.SetSelectedObjects(0, 0);
             }
             // One wheel notch, a Delta of 120, moves the dial by a third of SnapIncrement.
-            float num = e.Delta / 360f;
-            this._dial.Value += this._dial.SnapIncrement * num;
+            float increments = e.Delta / 360f;
+            this._dial.Value += this._dial.SnapIncrement * increments;
         }
     
         protected override void OnKeyDown(KeyEventArgs e)
@@ -463,15 +463,15 @@ namespace GALDALOR.Instruments.Knob
                         angleFromPoint += 360f;
                     }
                 }
-                float num4 = angleFromPoint - this._startAngle;
+                float angleMoved = angleFromPoint - this._startAngle;
                 switch (this._knobScale.Direction)
                 {
                     case RotationDirectionEnum.CounterClockwise:
-                        this._dial.Value = this._startValue - (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * num4);
+                        this._dial.Value = this._startValue - (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * angleMoved);
                         break;
     
                     case RotationDirectionEnum.Clockwise:
-                        this._dial.Value = this._startValue + (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * num4);
+                        this._dial.Value = this._startValue + (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * angleMoved);
                         break;
                 }
                 // Change fires only on the release of a captured drag. A Local click never sets
@@ -486,7 +486,7 @@ namespace GALDALOR.Instruments.Knob
         /// </summary>
         private void SetSelectedObjects(int _X, int _Y)
         {
-            double num = 10000.0;
+            double nearest = 10000.0;
             foreach (KnobScale scale in this._scales)
             {
                 float angleFromPoint = ((IScale) scale).GetAngleFromPoint(new PointF(_X, _Y));
@@ -497,17 +497,17 @@ namespace GALDALOR.Instruments.Knob
                 {
                     if (dial.MouseControl)
                     {
-                        double num3 = ((IScale) scale).GetPosition(dial.Value);
-                        double a = Math.Abs(num3 - angleFromPoint);
+                        double position = ((IScale) scale).GetPosition(dial.Value);
+                        double distance = Math.Abs(position - angleFromPoint);
                         // Differences over 180 degrees are measured the short way around the
                         // circle.
-                        if (a > 180.0)
+                        if (distance > 180.0)
                         {
-                            a = Math.Abs(a - 360.0);
+                            distance = Math.Abs(distance - 360.0);
                         }
-                        if (a < num)
+                        if (distance < nearest)
                         {
-                            num = a;
+                            nearest = distance;
                             this._dial = dial;
                         }
                     }
@@ -650,18 +650,18 @@ namespace GALDALOR.Instruments.Knob
                 // Only the change since the previous sample is applied, and each sample becomes
                 // the new base below, so the value follows the drag in small steps rather than
                 // jumping to the pointer.
-                float num4 = angleFromPoint - this._startAngle;
+                float angleMoved = angleFromPoint - this._startAngle;
                 switch (this._knobScale.Direction)
                 {
                     case RotationDirectionEnum.Clockwise:
                         // Value per degree is the range over the swept angle. Example: a range of
                         // 0 to 100 over 270 degrees moves the value by 100/270 for each degree,
                         // about 0.37.
-                        this._dial.Value = this._startValue + (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * num4);
+                        this._dial.Value = this._startValue + (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * angleMoved);
                         break;
     
                     case RotationDirectionEnum.CounterClockwise:
-                        this._dial.Value = this._startValue - (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * num4);
+                        this._dial.Value = this._startValue - (((this._knobScale.MaxValue - this._knobScale.MinValue) / (stopAngle - startAngle)) * angleMoved);
                         break;
                 }
                 // On a near-full-turn scale the value wraps around by one range; otherwise it is
