@@ -473,7 +473,7 @@ namespace GALDALOR.Instruments.Odometer {
         protected override void PostFilterProperties(System.Collections.IDictionary Properties) {
             base.PostFilterProperties(Properties);
 
-            string[] keep = { 
+            string[] hidden = { 
                 "BackColor", 
                 "ForeColor", 
                 "Enabled", 
@@ -486,7 +486,7 @@ namespace GALDALOR.Instruments.Odometer {
                 
             };
 
-            foreach (string propName in keep)
+            foreach (string propName in hidden)
                 Properties.Remove(propName);
         }
     }
