@@ -1109,7 +1109,7 @@ namespace CalroRen {
          // Substring takes the first BytesNeeded characters, so a 20-character entry keeps its
          // first 16.
          if (strVal.Length > BytesNeeded) strVal = strVal.Substring(0, (int)BytesNeeded);
-         return strVal.ToString();
+         return strVal;
       }
    }
    /// <summary>

@@ -153,7 +153,7 @@ namespace CalroRen
             htECUDataTypes.Add((int)50, "bRotaryMode");
             htECUDataTypes.Add((int)51, "bRisFal");
             htECUDataTypes.Add((int)52, "bAD10Volt");
-            htECUDataTypes.Add((int)max_data_type, "bText");
+            htECUDataTypes.Add(max_data_type, "bText");
             htECUDataTypes.Add((int)250, "type250");
             htECUDataTypes.Add((int)251, "type251");
             htECUDataTypes.Add((int)252, "unknown");

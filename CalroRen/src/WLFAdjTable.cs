@@ -632,7 +632,7 @@ namespace CalroRen
                 // Only an upper-case "0X" prefix selects hex here; strFolderID upper-cases first,
                 // this setter does not.
                 int b = (value.IndexOf("0X")!=-1)?16:10;
-                o=System.Convert.ToUInt16(value.ToString(),b);
+                o=System.Convert.ToUInt16(value,b);
             }
         }
         
@@ -640,7 +640,7 @@ namespace CalroRen
         {
             set
             {
-                string st=value.ToString().ToUpper();
+                string st=value.ToUpper();
                 int b = (st.IndexOf("0X")!=-1)?16:10;
                 id=System.Convert.ToUInt16(st,b);
             }
@@ -696,7 +696,7 @@ namespace CalroRen
             {
                 try
                 {
-                    string str = value.ToString();
+                    string str = value;
                     char[] spaces ={' '};
                     str = str.TrimStart(spaces);
 
@@ -707,7 +707,7 @@ namespace CalroRen
                 }
                 catch(Exception ex)
                 {
-                    System.Diagnostics.Debug.WriteLine(ex.ToString()+"[System.Convert.ToUInt16("+value.ToString()+")]");
+                    System.Diagnostics.Debug.WriteLine(ex.ToString()+"[System.Convert.ToUInt16("+value+")]");
                 }
             }
         }

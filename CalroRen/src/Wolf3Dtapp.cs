@@ -358,7 +358,7 @@ using Microsoft.Win32;
 			} // If File Exists
 			else
 			{
-				strErr = strEncodedName.ToString() + " Does not exist. It has been deleted or moved. Application will Terminate";
+				strErr = strEncodedName + " Does not exist. It has been deleted or moved. Application will Terminate";
 				lRet = false;
 			} // If File Does Not exist
 			return lRet;

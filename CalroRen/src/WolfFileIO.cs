@@ -144,26 +144,26 @@ namespace CalroRen
                                         catch
                                         {
                                             dl = null;
-                                            MessageBox.Show("The line " + strLine.ToString() + " in " + strFile.ToString() + " is invalid");
+                                            MessageBox.Show("The line " + strLine + " in " + strFile + " is invalid");
                                             break;
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    MessageBox.Show(strFile.ToString() + " is an invalid or corrupt file");
+                                    MessageBox.Show(strFile + " is an invalid or corrupt file");
                                 }
                             }
                             else
                             {
-                                MessageBox.Show(strFile.ToString() + " is an invalid or corrupt file");
+                                MessageBox.Show(strFile + " is an invalid or corrupt file");
                             }
 
                             sr.Close();
                         }
                         else
                         {
-                            MessageBox.Show(strFile.ToString() + " is an invalid or corrupt file");
+                            MessageBox.Show(strFile + " is an invalid or corrupt file");
                         }
 
                 
@@ -171,7 +171,7 @@ namespace CalroRen
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("Cannot load data file " + strFile.ToString() + " " + ex.ToString());
+                    MessageBox.Show("Cannot load data file " + strFile + " " + ex.ToString());
                 }
 
                 if(fs != null)

@@ -874,7 +874,7 @@ namespace CalroRen
 					}
 					catch
 					{
-						MessageBox.Show("Axis Attributes for a Chart Position of "+ strChartPos.ToString() + " were not found. Contact GALRILOR");
+						MessageBox.Show("Axis Attributes for a Chart Position of "+ strChartPos + " were not found. Contact GALRILOR");
 					}
 			
 				}

@@ -175,7 +175,7 @@ namespace CalroRen
 			}
 			catch
 			{
-				MessageBox.Show("Problem Parsing file " + frmMain.strEncFolder.ToString());
+				MessageBox.Show("Problem Parsing file " + frmMain.strEncFolder);
 				bSuccess=false;
 			}
 

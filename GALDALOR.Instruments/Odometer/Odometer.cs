@@ -383,7 +383,7 @@ namespace GALDALOR.Instruments.Odometer {
                     double prenext = Convert.ToDouble("." + split2[1], CultureInfo.InvariantCulture) * 10;
                     string[] split3 = prenext.ToString(CultureInfo.InvariantCulture).Split(sep);
 
-                    num = split3[0].ToString();
+                    num = split3[0];
 
                     if(split3.Length > 1){
                         next = Convert.ToDouble( "." + split3[1], CultureInfo.InvariantCulture );
