@@ -147,6 +147,18 @@ namespace GALDALOR.Instruments.Knob
             }
         }
 
+        /// <summary>
+        /// Reassigns Value so that a new clip or snap setting applies to the stored value. Until
+        /// Value itself has been assigned, the IsValueNegative latch is kept, so the designer may
+        /// restore these settings before or after IsValueNegative.
+        /// </summary>
+        private void ReapplyValue()
+        {
+            int latch = _isValueNegative;
+            Value = _value;
+            if (latch != 2) _isValueNegative = latch;
+        }
+
         // necessary because (-) test doesn't persist negative real numbers
         [Browsable(false)]
         [Description(
@@ -185,9 +197,7 @@ namespace GALDALOR.Instruments.Knob
                 _clip = value;
                 // Reassigning through the Value setter applies the new clip, and the current snap,
                 // to the stored value straight away.
-                int latch = _isValueNegative;
-                Value = _value;
-                if (latch != 2) _isValueNegative = latch;
+                ReapplyValue();
                 DynamicUpdate();
             }
         }
@@ -233,7 +243,7 @@ namespace GALDALOR.Instruments.Knob
             get { return _snap; }
             // Reassigning Value re-rounds the stored value as soon as snapping is switched on.
             // Turning it off does not restore the earlier unrounded value.
-            set { _snap = value; int latch = _isValueNegative; Value = _value; if (latch != 2) _isValueNegative = latch; DynamicUpdate(); }
+            set { _snap = value; ReapplyValue(); DynamicUpdate(); }
         }
 
         [Description(
@@ -244,7 +254,7 @@ namespace GALDALOR.Instruments.Knob
             get { return _snapIncrement; }
             // Zero and negative increments fall back to 1.0, so the rounding in the Value setter
             // never divides by zero through this path.
-            set { if (value <= 0) value = 1.0; _snapIncrement = value; Value = _value; DynamicUpdate(); }
+            set { if (value <= 0) value = 1.0; _snapIncrement = value; ReapplyValue(); DynamicUpdate(); }
         }
 
         ///////////////////////////////////////////////////////
