@@ -399,9 +399,16 @@ namespace CalroRen
                             if (!wolfComms.RetrieveECUInformation(ref PromIDStr,ref sBoardNum))
                                 SendUIMessage("Getting Info Failed",true);
 
-                            // Double.Parse follows the current culture's number format and throws
-                            // on text that is not a number.
-                            double dver = Double.Parse(PromIDStr);
+                            // The version is read with a decimal point whatever the culture. Text
+                            // that is not a number restarts the comms, as a short map read does.
+                            double dver;
+                            if (!Double.TryParse(PromIDStr, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out dver))
+                            {
+                                connectedButOffline = false;
+                                cState = ConnectionState.CS_DISCONNECTED;
+                                wolfComms.CloseComms();
+                                break;
+                            }
 
                             // A version that does not match the Version5 setting ends the loop.
                             // For example, 4.2 with Version5 set ends it, and the exit path then

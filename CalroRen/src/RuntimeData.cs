@@ -251,7 +251,7 @@ namespace CalroRen
 					if (strLine.ToUpper().StartsWith("[VERSION="))
 					{
 						// Takes the text between the last '=' and the next ']', so "[VERSION=1.5]"
-						// yields "1.5". double.Parse follows the current culture.
+						// yields "1.5", read with a decimal point whatever the culture.
 						int nPos		= strLine.LastIndexOf("=");
 						int nLen		= strLine.IndexOf("]", nPos + 1);
 						string strVer	= strLine.Substring(nPos + 1, nLen - nPos - 1);
@@ -259,7 +259,7 @@ namespace CalroRen
 						{
 							// Each section starts its relative offsets again at zero.
 							delta				= 0;
-							double d			= double.Parse(strVer);
+							double d			= double.Parse(strVer, System.Globalization.CultureInfo.InvariantCulture);
 							alRTDList			= new ArrayList();
 							htTables.Add(d, alRTDList);
 						}

@@ -591,7 +591,7 @@ namespace CalroRen
 		{
 			sbpVersion.Text = "ECU " + strVersion + " " + strBoard.TrimEnd('\0', ' ');
 			ushort n;
-			ArrayList al = rtd.InitRTDList(Double.Parse(strVersion), out n);
+			ArrayList al = rtd.InitRTDList(Double.Parse(strVersion, CultureInfo.InvariantCulture), out n);
 			if (al != null)
 			{
 				worker.ReadAreas = n;

@@ -302,6 +302,27 @@ namespace CalroRen.Tests
 		}
 
 		[Fact]
+		public void AnEcuVersionThatIsNoNumberRestartsTheComms()
+		{
+			// The ECU sends its version bytes as they are: 5 and 0x1A read "5.1a".
+			Environment.SetEnvironmentVariable("CALROREN_ECU_VERSION", "5.1A");
+			try
+			{
+				Run(() =>
+				{
+					StatusBarPanel status = (StatusBarPanel)typeof(frmMain).GetField("sbpStatus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Main);
+					foreach (string step in new[] { "Getting ECU Info", "Disconnected", "Getting ECU Info" })
+						Assert.True(Ui.WaitFor(() => status.Text == step), step);
+					Assert.NotEqual(0x01, Main.MAP[0x0F00]);
+				});
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("CALROREN_ECU_VERSION", null);
+			}
+		}
+
+		[Fact]
 		public void MissingTappShowsTheErrorAndEnds()
 		{
 			File.Delete(Path.Combine(Dir, frmMain.strTapp));
