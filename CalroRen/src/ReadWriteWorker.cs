@@ -199,7 +199,7 @@ namespace CalroRen
                 // request is ignored there.
                 if (cState != ConnectionState.CS_DISCONNECTED) cState = ConnectionState.CS_ONLINE; //ie don;t interrupt a connect
             }
-            else cState = ConnectionState.CS_OFFLINE;
+            else cState = ConnectionState.CS_GOINGOFFLINE;
         }
 
         public void OnHaltRuntime()

@@ -125,10 +125,14 @@ namespace CalroRen.Tests
 				Assert.True(s.WaitForMap());
 				Assert.True(Ui.WaitFor(() => Status("sbpRTD") == "RTD"));
 				bool stopped = false, resumed = false, onlineEnabled = false;
+				bool flushed = false;
 				OnNextForm(f =>
 				{
+					// An edit queued just before going offline still reaches the ECU.
+					Get<ReadWriteWorker>(Main, "worker").AddToQueue(0x7001, new byte[] { 0x5A }, false);
 					Click(f, "btnOffline");
 					stopped = Ui.WaitFor(() => Status("sbpOnline") == "Offline" && Status("sbpRTD") == "");
+					flushed = Ui.WaitFor(() => File.ReadAllBytes(s.Eeprom)[0x7001] == 0x5A);
 					onlineEnabled = Get<Button>(f, "btnOnline").Enabled;
 					string st = Status("sbpStatus");
 					stopped &= !Ui.WaitFor(() => Status("sbpStatus") != st, 500);
@@ -137,6 +141,7 @@ namespace CalroRen.Tests
 					Click(f, "btnCancel");
 				});
 				Menu("mnuOpen");
+				Assert.True(flushed);
 				Assert.True(stopped);
 				Assert.True(onlineEnabled);
 				Assert.True(resumed);
