@@ -33,8 +33,8 @@ namespace CalroRen
 		/// </summary>
 		private ArrayList		alAbsolute   = new ArrayList();
 		/// <summary>
-		/// Holds the end offset of the absolute item with the highest start seen so far. It grows
-		/// the read buffer past the packed relative items.
+		/// Holds the highest end offset of the absolute items seen so far. It grows the read buffer
+		/// past the packed relative items.
 		/// </summary>
 		private ushort		maxRAM		 = 0;
 		private byte[]			readArea	 = null;
@@ -142,7 +142,7 @@ namespace CalroRen
 						if (ti.Absolute)
 						{
 							alAbsolute.Add(ti);
-							if (ti.ZeroBasedOffset > maxRAM)
+							if (ti.ZeroBasedOffset + ti.Size > maxRAM)
 							{
 								maxRAM = ti.ZeroBasedOffset;
 								maxRAM += ti.Size;
@@ -266,6 +266,9 @@ namespace CalroRen
 						catch
 						{
 							MessageBox.Show(strLine + " is a spastic section header. It will be ignored");
+							// Its lines go to a list that no version uses, as a repeated version's
+							// do, not to the section before it.
+							alRTDList			= new ArrayList();
 						}
 						continue;
 					}

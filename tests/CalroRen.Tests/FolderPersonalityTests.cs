@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CalroRen;
 using Xunit;
@@ -167,6 +169,35 @@ namespace CalroRen.Tests
 			foreach (int off in new[] { 0, 2, 3, 4, 15, 18 })
 				Assert.NotNull(list.Cast<TableItem>().Single(t => !t.Absolute && t.ZeroBasedOffset == off).ContextText);
 			Assert.Same(list, rtd.RTDList);
+		}
+
+		[Fact]
+		public void RuntimeDataSectionsKeepTheirOwnItemsAndTheBufferReachesEveryAbsoluteEnd()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			Directory.CreateDirectory(dir);
+			File.WriteAllText(Path.Combine(dir, frmMain.strTRTData), "[VERSION=4.9]\nOld,rtDirect,1,COUNT,OLD,NULL\n" +
+				"[VERSION=5.0]\nEngine Speed,rtRPM15,2,RPM,DASH_RPM,RPM\nLow,rtMsTICS,2,200,LOW,NULL\nHigh,rtMsTICS,2,201,HIGH,NULL\n" +
+				"[VERSION=5.x]\nStray,rtDirect,1,COUNT,STRAY,NULL\n");
+			RuntimeData rtd = new RuntimeData();
+			bool loaded = false;
+			Ui ui = null;
+			// Under a decimal-comma culture, on a thread of its own that answers the bad header's
+			// message.
+			Thread t = new Thread(() =>
+			{
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+				using (ui = new Ui())
+					loaded = rtd.LoadRTD(dir);
+			});
+			t.Start();
+			t.Join();
+			Assert.True(loaded);
+			Assert.Equal(new[] { "[VERSION=5.x] is a spastic section header. It will be ignored" }, ui.Messages);
+			ushort areas;
+			// The 5.0 section, without the bad section's item; the item at 201 ends last, at 203.
+			Assert.Equal(new[] { "Engine Speed", "Low", "High" }, rtd.InitRTDList(5.0, out areas).Cast<TableItem>().Select(i => i.Name));
+			Assert.Equal(203, rtd.MainReadArea.Length);
 		}
 	}
 }
