@@ -2563,6 +2563,10 @@ public class frmDGDashboard : Form {
             // Decode SyncE
             double se = rtd.SyncE;
             SyncE_numericLed1.Value = se;
+            // AFR, boost valve duty (the raw count, like the idle display) and closed loop flags
+            AFR_numericLed1.Value = rtd.AFR;
+            BoostPWM_numericLed1.Value = rtd.BoostPWM;
+            ClosedLoopMode_numericLed1.Value = rtd.ClosedLoopFlags1;
          }
     }
     

@@ -251,6 +251,30 @@ namespace CalroRen.Tests
 		}
 
 		[Fact]
+		public void DieselGasDashboardShowsAfrBoostDutyAndClosedLoop()
+		{
+			string tapp = Path.Combine(s.Dir, frmMain.strTapp);
+			File.WriteAllText(tapp, File.ReadAllText(tapp).Replace("ABOUT1=CalroRen ECU Tuning", "ABOUT1=CalroRen ECU Tuning Diesel Gas"));
+			s.Run(() =>
+			{
+				Assert.True(s.WaitForMap());
+				Menu("mnuDashboard");
+				frmDGDashboard dash = Get<frmDGDashboard>(Main, "dgDashboard");
+				// AFR (RAM 18) in tenths, boost valve duty (RAM 24) and the closed loop flags (RAM 31).
+				byte[] ram = new byte[32];
+				ram[18] = 147;
+				ram[24] = 128;
+				ram[31] = 0xFF;
+				File.WriteAllBytes(s.Ram, ram);
+				GALDALOR.Instruments.NumericLed.NumericLed afr = Get<GALDALOR.Instruments.NumericLed.NumericLed>(dash, "AFR_numericLed1");
+				Assert.True(Ui.WaitFor(() => afr.Value > 14));
+				Assert.Equal(14.7, afr.Value, 1);
+				Assert.Equal(128, Get<GALDALOR.Instruments.NumericLed.NumericLed>(dash, "BoostPWM_numericLed1").Value);
+				Assert.Equal(255, Get<GALDALOR.Instruments.NumericLed.NumericLed>(dash, "ClosedLoopMode_numericLed1").Value);
+			});
+		}
+
+		[Fact]
 		public void AdjustDialogRotatesTheGraph()
 		{
 			s.Run(() =>
